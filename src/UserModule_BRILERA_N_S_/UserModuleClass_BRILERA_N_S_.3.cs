@@ -408,7 +408,7 @@ private void GET_D_VIRTUALUSBOUTPUT ( SplusExecutionContext __context__ )
         __context__.SourceCodeLine = 1097;
         // A reply of "Response OK" or "unknown" to this query is passed to the wrong-device
         // handler and nothing is shown.
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue(  ( Functions.BoolToInt (KEYWORDVAL == "Response OK"))  )) || Functions.TestForTrue(  ( Functions.BoolToInt (KEYWORDVAL == "unknown"))  ))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue(  ( Functions.BoolToInt (KEYWORDVAL == "Response OK"))  ) || Functions.TestForTrue(  ( Functions.BoolToInt (KEYWORDVAL == "unknown"))  ) ))  ) ) 
             { 
             __context__.SourceCodeLine = 1099;
             WRONGDEVICESHANDLER (  __context__  ) ; 

@@ -1,13 +1,7 @@
 using System;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using Crestron.Logos.SplusLibrary.CrestronThread;
 using Crestron.SimplSharp;
-using Crestron.SimplSharpPro.EthernetCommunication;
-using Crestron.SimplSharp.CrestronSockets;
-using SSMono.IO;
-using SSMono.Text;
-using SSMono.Net;
 using System.IO;
 
 

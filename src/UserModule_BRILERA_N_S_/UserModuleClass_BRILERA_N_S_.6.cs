@@ -1,16 +1,5 @@
 using Crestron.Logos.SplusObjects;
-using Crestron.Logos.SplusObjects.DebuggingGlobals;
 using Crestron.SimplSharp; // For Basic SIMPL# Classes
-using Crestron.SimplSharpPro; // for Generic Device Support
-using Crestron.SimplSharpPro.Diagnostics;
-using Crestron.SimplSharpPro.DeviceSupport;
-using Crestron.SimplSharpPro.UI;
-using Crestron.SimplSharpPro.EthernetCommunication;
-using Crestron.SimplSharpPro.CrestronThread;
-using Crestron.SimplSharpPro.Keypads;
-using Crestron.SimplSharpPro.DM;
-using Crestron.SimplSharpPro.DM.Cards;
-using Crestron.SimplSharpPro.DM.Streaming;
 using System.Collections; // For BitArray
 
 
@@ -56,6 +45,7 @@ namespace UserModule_BRILERA_N_S_
 			SRCPIPPOSI  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 2, this );
 			SRCPIPSIZE  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 2, this );
 			CURRENT_PAGE__DOLLAR__  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 20, this );
+			SOCKET  = new CGI.CGI_httpClient( );
 			// Seven slots, while only six IP$ inputs and six LAST_IP$ outputs are registered. The
 			// device arrays in this module are indexed from 1, so seven slots allow indexes 1 to
 			// 6.

@@ -406,5 +406,17 @@ namespace UserModule_BRILERA_N_S_
         /// NullReferenceException.
         /// </summary>
         UserModuleClass_BRILERA_N_S_.SplusNVRAM _SplusNVRAM = null;
+        
+        public UserModuleClass_BRILERA_N_S_ ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        /// <summary>
+        /// The module's non-volatile strings: the processor keeps them across restarts.
+        /// </summary>
+        public class SplusNVRAM : Crestron.Logos.SplusObjects.SplusStructureBase
+        {
+            public SplusNVRAM( Crestron.Logos.SplusObjects.SplusObject __caller__ ) : base( __caller__ ) {}
+            
+            public Crestron.Logos.SplusObjects.CrestronString [] LASTIP_MEMORY;
+        }
     };
 }

@@ -6,9 +6,9 @@ using Crestron.SimplSharp;
 using UserModule_MD5_CALCULATOR_V1_0;
 using CGI;
 
-namespace UserModule_CALMERA
+namespace UserModule_BRILERA_N_S_
 {
-    public partial class UserModuleClass_CALMERA : SplusObject
+    public partial class UserModuleClass_BRILERA_N_S_ : SplusObject
     {
         
         /// <summary>

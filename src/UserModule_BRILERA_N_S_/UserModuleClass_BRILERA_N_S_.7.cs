@@ -2,15 +2,10 @@ using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron.SimplSharp.Ssh;
-using Crestron.SimplSharp.CrestronIO;
-using SSMono = Crestron.SimplSharpMono;
-using SSMIO = Crestron.SimplSharpMono.CrestronIO;
-using SSMIOF = Crestron.SimplSharpMono.CrestronIO.File;
 
-namespace UserModule_CALMERA
+namespace UserModule_BRILERA_N_S_
 {
-    public partial class UserModuleClass_CALMERA : SplusObject
+    public partial class UserModuleClass_BRILERA_N_S_ : SplusObject
     {
         
         private void DEBUGPRINT (  SplusExecutionContext __context__, CrestronString MSG1 , CrestronString MSG2 ) 
@@ -476,7 +471,7 @@ object IP_ADDR__DOLLAR___OnChange_1 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 610;
         // INDEX is shared module state; it is set to the array slot that changed, and every step
         // below must use it before another handler changes it.
-        INDEX = (ushort) ( GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         
         __context__.SourceCodeLine = 613;
         do 
@@ -485,7 +480,7 @@ object IP_ADDR__DOLLAR___OnChange_1 ( Object __EventInfo__ )
             IDX = (ushort) ( Functions.GetC( IP_ADDR__DOLLAR__[ INDEX ] ) ) ; 
             
             __context__.SourceCodeLine = 616;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt (IDX >= 48) )  && Functions.TestForTrue( Functions.BoolToInt (IDX <= 57) )  )  || Functions.TestForTrue( Functions.BoolToInt (IDX == 46) )  )  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt (IDX >= 48) )  && Functions.TestForTrue( Functions.BoolToInt (IDX <= 57) )  || Functions.TestForTrue( Functions.BoolToInt (IDX == 46) )  )  )  ) ) 
                 { 
                 __context__.SourceCodeLine = 618;
                 TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  (int) ( IDX ) )  ) ; 
