@@ -433,10 +433,11 @@ namespace UserModule_BRILERA_N_S_
                         __context__.SourceCodeLine = 2009;
                         SETCMD (  __context__ , "system", "TallyControl", "HelloOn") ; 
                         __context__.SourceCodeLine = 2010;
-                        // If the device replies with an error to HelloOn, the flip is undone.
+                        // If the device replies with an error to HelloOn, the flip is undone,
+                        // unless the timeout already undid it and cleared HELLO_TRIG_IDX.
                         // Feedback then stays off, matching the device. A failed HelloOff is not
                         // rolled back.
-                        if (Functions.TestForTrue  ( ( Functions.BoolToInt( ISCMDREPLYERROR ( __context__ , KEYWORDVAL ) == 1 ) ))  ) 
+                        if (Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt( ISCMDREPLYERROR ( __context__ , KEYWORDVAL ) == 1 ) ) && Functions.TestForTrue( Functions.BoolToInt( HELLO_TRIG_IDX == INDEX ) ) ) ))  ) 
                             { 
                             __context__.SourceCodeLine = 2012;
                             HELLO_STATE [ INDEX]  = (ushort) ( Functions.Not( HELLO_STATE[ INDEX ] ) ) ; 
