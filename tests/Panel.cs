@@ -29,3 +29,31 @@ sealed class Panel : IDisposable
     public string So( uint join ) => Module.ReadString( join );
     public void Dispose() => File.Delete( name + ".nvram" );
 }
+
+/// <summary>The module with an encoder on 127.0.0.1 as device 1 and a decoder on 127.0.0.4 as device 4.</summary>
+sealed class Rig : IDisposable
+{
+    public readonly OipDevice.Device Encoder = new OipDevice.Device( "127.0.0.1", "encoder", "admin", "secret" );
+    public readonly OipDevice.Device Decoder = new OipDevice.Device( "127.0.0.4", "decoder", "admin", "secret" );
+    public readonly Panel Panel = new Panel();
+
+    public Rig()
+    {
+        Panel.Type( 7, "127.0.0.1" );
+        Panel.Type( 10, "127.0.0.4" );
+        foreach ( uint slot in new[] { 1, 4 } )
+        {
+            Panel.Type( 12 + slot, "admin" );
+            Panel.Type( 18 + slot, "secret" );
+        }
+    }
+
+    public bool Ok => Panel.So( 26 ).Contains( "#008000\">Response OK<" );
+
+    public void Dispose()
+    {
+        Panel.Dispose();
+        Encoder.Dispose();
+        Decoder.Dispose();
+    }
+}
