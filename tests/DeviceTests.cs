@@ -33,7 +33,7 @@ public class DeviceTests
         Assert.Equal( 1, panel.Module.ReadDigital( 5 ) );
         Assert.Equal( "Auto", panel.So( 11 ) );
         panel.Push( 103 );
-        Assert.Equal( "0", panel.So( 12 ) );
+        Assert.Equal( "OFF", panel.So( 12 ) );
         panel.Push( 102 );
         Assert.Equal( "OFF", panel.So( 20 ) );
         panel.Push( 101 );

@@ -48,6 +48,14 @@ sealed class Rig : IDisposable
         }
     }
 
+    /// <summary>Selects a device (di 91-96), then a page (di 97-103).</summary>
+    public Panel Page( uint device, uint menu )
+    {
+        Panel.Push( 90 + device );
+        Panel.Push( menu );
+        return Panel;
+    }
+
     public bool Ok => Panel.So( 26 ).Contains( "#008000\">Response OK<" );
 
     public void Dispose()

@@ -73,7 +73,8 @@ namespace OipDevice
                 pages["video"] = new[] { "HDMIOut", "HDMIOutRes", "UVCCamOnOff" };
                 pages["source"] = new[] { "SrcConn" };
                 pages["layout"] = new[] { "SrcLayoutMode", "SrcPbp1Type", "SrcPbp2Type", "SrcPipPosi", "SrcPipSize" };
-                foreach ( var key in new[] { "HDMIOut", "UVCCamOnOff", "SrcConn", "SrcLayoutMode", "SrcPbp1Type", "SrcPbp2Type", "SrcPipPosi", "SrcPipSize" } )
+                defaults["UVCCamOnOff"] = "off";
+                foreach ( var key in new[] { "HDMIOut", "SrcConn", "SrcLayoutMode", "SrcPbp1Type", "SrcPbp2Type", "SrcPipPosi", "SrcPipSize" } )
                     defaults[key] = "0";
             }
             values = new Dictionary<string, string>( defaults );
@@ -155,6 +156,7 @@ namespace OipDevice
             {
                 foreach ( var (k, v) in defaults ) values[k] = v;
             }
+            if ( key.EndsWith( "OnOff" ) ) value = value == "1" ? "on" : value == "0" ? "off" : value;
             values[key] = value;
             if ( StreamSwitches.Contains( key ) && value == "on" )
                 foreach ( var other in StreamSwitches.Where( s => s != key ) ) values[other] = "off";
