@@ -284,7 +284,7 @@ namespace Crestron.Logos.SplusObjects
 
         void SaveNvram()
         {
-            lock (waits) File.WriteAllText(NvramFile, JsonSerializer.Serialize(nvram.Strings.Select(s => s.Text).ToArray()));
+            lock (nvram) File.WriteAllText(NvramFile, JsonSerializer.Serialize(nvram.Strings.Select(s => s.Text).ToArray()));
         }
 
         // Host side: what the processor and the panel do with the module's joins.
