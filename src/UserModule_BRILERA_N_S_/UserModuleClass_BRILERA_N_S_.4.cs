@@ -622,9 +622,12 @@ namespace UserModule_BRILERA_N_S_
                 
                 __context__.SourceCodeLine = 1433;
                 // The entry is 1-based and the device source index is 0-based, so an entry of 3
-                // sends SrcConn=2. If the entry is empty or 0, Atoi gives 0 and the module sends
-                // -1.
-                SETCMD ( __context__ , "source", "SrcConn", Functions.ItoA( (int)( (Functions.Atoi( D_MANUALSOURCE_IP__DOLLAR__ ) - 1) ) ) ) ; 
+                // sends SrcConn=2. An empty entry or 0 has no source, so nothing is sent.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Atoi( D_MANUALSOURCE_IP__DOLLAR__ ) > 0))  ) ) 
+                    {
+                    __context__.SourceCodeLine = 1434;
+                    SETCMD ( __context__ , "source", "SrcConn", Functions.ItoA( (int)( (Functions.Atoi( D_MANUALSOURCE_IP__DOLLAR__ ) - 1) ) ) ) ; 
+                    }
                 
                 
             }

@@ -251,15 +251,15 @@ namespace UserModule_BRILERA_N_S_
             KEYWORDVAL  .UpdateValue ( SOCKET . SingleSendAndReceive (  WORK_USERNAME__DOLLAR__.ToString() ,  WORK_PWD__DOLLAR__.ToString() ,  URL.ToString() ,  PARAMETERSTRING.ToString() ,  KEY.ToString() )  ) ; 
             
                 
+                __context__.SourceCodeLine = 519;
+                // Cancels as soon as the reply is in, so the timeout cannot fire while it is
+                // logged and overwrite it.
+                CancelWait ( "GETCMD_EXIT" ) ; 
+                
                 __context__.SourceCodeLine = 516;
                 MakeString ( TEMP__DOLLAR__ , "{{ {0} }} = ", KEY ) ; 
                 __context__.SourceCodeLine = 517;
                 DEBUGPRINT (  __context__ , TEMP__DOLLAR__, KEYWORDVAL) ; 
-                
-                __context__.SourceCodeLine = 519;
-                // Cancels only after the reply is logged, so a slow reply that arrives after the
-                // timeout fired has already been reported as an error by the callback.
-                CancelWait ( "GETCMD_EXIT" ) ; 
                 
                 __context__.SourceCodeLine = 521;
                 // An empty reply counts as an error, as does any reply that contains "error" in
