@@ -59,92 +59,90 @@ namespace UserModule_BRILERA_N_S_
 			// Digital inputs are numbered from 0 in registration order. On every pair the number
 			// given to the constructor equals the key used in m_DigitalInputList, and the two must
 			// stay equal when an input is added or moved.
-			GET_OIP_FW_VER_TRIG = new DigitalInput( 0, this );
-			m_DigitalInputList.Add( 0, GET_OIP_FW_VER_TRIG );
+			GET_OIP_FW_VER_TRIG = new DigitalInput( GET_OIP_FW_VER_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_OIP_FW_VER_TRIG__DigitalInput__, GET_OIP_FW_VER_TRIG );
 			
-			GET_DEVICENAME_TRIG = new DigitalInput( 1, this );
-			m_DigitalInputList.Add( 1, GET_DEVICENAME_TRIG );
+			GET_DEVICENAME_TRIG = new DigitalInput( GET_DEVICENAME_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_DEVICENAME_TRIG__DigitalInput__, GET_DEVICENAME_TRIG );
 			
-			GET_E_STREAMTYPE_TRIG = new DigitalInput( 2, this );
-			m_DigitalInputList.Add( 2, GET_E_STREAMTYPE_TRIG );
+			GET_E_STREAMTYPE_TRIG = new DigitalInput( GET_E_STREAMTYPE_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_E_STREAMTYPE_TRIG__DigitalInput__, GET_E_STREAMTYPE_TRIG );
 			
-			SET_E_STREAMTYPE_NDIHX2_TRIG = new DigitalInput( 3, this );
-			m_DigitalInputList.Add( 3, SET_E_STREAMTYPE_NDIHX2_TRIG );
+			SET_E_STREAMTYPE_NDIHX2_TRIG = new DigitalInput( SET_E_STREAMTYPE_NDIHX2_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMTYPE_NDIHX2_TRIG__DigitalInput__, SET_E_STREAMTYPE_NDIHX2_TRIG );
 			
-			SET_E_STREAMTYPE_NDIHX3_TRIG = new DigitalInput( 4, this );
-			m_DigitalInputList.Add( 4, SET_E_STREAMTYPE_NDIHX3_TRIG );
+			SET_E_STREAMTYPE_NDIHX3_TRIG = new DigitalInput( SET_E_STREAMTYPE_NDIHX3_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMTYPE_NDIHX3_TRIG__DigitalInput__, SET_E_STREAMTYPE_NDIHX3_TRIG );
 			
-			SET_E_STREAMTYPE_DANTE_TRIG = new DigitalInput( 5, this );
-			m_DigitalInputList.Add( 5, SET_E_STREAMTYPE_DANTE_TRIG );
+			SET_E_STREAMTYPE_DANTE_TRIG = new DigitalInput( SET_E_STREAMTYPE_DANTE_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMTYPE_DANTE_TRIG__DigitalInput__, SET_E_STREAMTYPE_DANTE_TRIG );
 			
-			SET_E_STREAMTYPE_RTSP_TRIG = new DigitalInput( 6, this );
-			m_DigitalInputList.Add( 6, SET_E_STREAMTYPE_RTSP_TRIG );
+			SET_E_STREAMTYPE_RTSP_TRIG = new DigitalInput( SET_E_STREAMTYPE_RTSP_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMTYPE_RTSP_TRIG__DigitalInput__, SET_E_STREAMTYPE_RTSP_TRIG );
 			
-			GET_E_VIDEOINPUT_TRIG = new DigitalInput( 7, this );
-			m_DigitalInputList.Add( 7, GET_E_VIDEOINPUT_TRIG );
+			GET_E_VIDEOINPUT_TRIG = new DigitalInput( GET_E_VIDEOINPUT_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_E_VIDEOINPUT_TRIG__DigitalInput__, GET_E_VIDEOINPUT_TRIG );
 			
-			SET_E_VIDEOINPUT_HDMI_TRIG = new DigitalInput( 8, this );
-			m_DigitalInputList.Add( 8, SET_E_VIDEOINPUT_HDMI_TRIG );
+			SET_E_VIDEOINPUT_HDMI_TRIG = new DigitalInput( SET_E_VIDEOINPUT_HDMI_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_VIDEOINPUT_HDMI_TRIG__DigitalInput__, SET_E_VIDEOINPUT_HDMI_TRIG );
 			
-			SET_E_VIDEOINPUT_DP_TRIG = new DigitalInput( 9, this );
-			m_DigitalInputList.Add( 9, SET_E_VIDEOINPUT_DP_TRIG );
+			SET_E_VIDEOINPUT_DP_TRIG = new DigitalInput( SET_E_VIDEOINPUT_DP_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_VIDEOINPUT_DP_TRIG__DigitalInput__, SET_E_VIDEOINPUT_DP_TRIG );
 			
-			GET_E_STREAMENABLE_TRIG = new DigitalInput( 10, this );
-			m_DigitalInputList.Add( 10, GET_E_STREAMENABLE_TRIG );
+			GET_E_STREAMENABLE_TRIG = new DigitalInput( GET_E_STREAMENABLE_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_E_STREAMENABLE_TRIG__DigitalInput__, GET_E_STREAMENABLE_TRIG );
 			
-			SET_E_STREAMENABLE_OFF_TRIG = new DigitalInput( 11, this );
-			m_DigitalInputList.Add( 11, SET_E_STREAMENABLE_OFF_TRIG );
+			SET_E_STREAMENABLE_OFF_TRIG = new DigitalInput( SET_E_STREAMENABLE_OFF_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMENABLE_OFF_TRIG__DigitalInput__, SET_E_STREAMENABLE_OFF_TRIG );
 			
-			SET_E_STREAMENABLE_ON_TRIG = new DigitalInput( 12, this );
-			m_DigitalInputList.Add( 12, SET_E_STREAMENABLE_ON_TRIG );
+			SET_E_STREAMENABLE_ON_TRIG = new DigitalInput( SET_E_STREAMENABLE_ON_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMENABLE_ON_TRIG__DigitalInput__, SET_E_STREAMENABLE_ON_TRIG );
 			
-			GET_E_STREAMIN_TRIG = new DigitalInput( 13, this );
-			m_DigitalInputList.Add( 13, GET_E_STREAMIN_TRIG );
+			GET_E_STREAMIN_TRIG = new DigitalInput( GET_E_STREAMIN_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_E_STREAMIN_TRIG__DigitalInput__, GET_E_STREAMIN_TRIG );
 			
-			SET_E_STREAMIN_HDMI_TRIG = new DigitalInput( 14, this );
-			m_DigitalInputList.Add( 14, SET_E_STREAMIN_HDMI_TRIG );
+			SET_E_STREAMIN_HDMI_TRIG = new DigitalInput( SET_E_STREAMIN_HDMI_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMIN_HDMI_TRIG__DigitalInput__, SET_E_STREAMIN_HDMI_TRIG );
 			
-			SET_E_STREAMIN_AUDIO_TRIG = new DigitalInput( 15, this );
-			m_DigitalInputList.Add( 15, SET_E_STREAMIN_AUDIO_TRIG );
+			SET_E_STREAMIN_AUDIO_TRIG = new DigitalInput( SET_E_STREAMIN_AUDIO_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_STREAMIN_AUDIO_TRIG__DigitalInput__, SET_E_STREAMIN_AUDIO_TRIG );
 			
-			GET_E_AUDIOOUTENABLE_TRIG = new DigitalInput( 16, this );
-			m_DigitalInputList.Add( 16, GET_E_AUDIOOUTENABLE_TRIG );
+			GET_E_AUDIOOUTENABLE_TRIG = new DigitalInput( GET_E_AUDIOOUTENABLE_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_E_AUDIOOUTENABLE_TRIG__DigitalInput__, GET_E_AUDIOOUTENABLE_TRIG );
 			
-			SET_E_AUDIOOUTENABLE_OFF_TRIG = new DigitalInput( 17, this );
-			m_DigitalInputList.Add( 17, SET_E_AUDIOOUTENABLE_OFF_TRIG );
+			SET_E_AUDIOOUTENABLE_OFF_TRIG = new DigitalInput( SET_E_AUDIOOUTENABLE_OFF_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_AUDIOOUTENABLE_OFF_TRIG__DigitalInput__, SET_E_AUDIOOUTENABLE_OFF_TRIG );
 			
-			SET_E_AUDIOOUTENABLE_ON_TRIG = new DigitalInput( 18, this );
-			m_DigitalInputList.Add( 18, SET_E_AUDIOOUTENABLE_ON_TRIG );
+			SET_E_AUDIOOUTENABLE_ON_TRIG = new DigitalInput( SET_E_AUDIOOUTENABLE_ON_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_AUDIOOUTENABLE_ON_TRIG__DigitalInput__, SET_E_AUDIOOUTENABLE_ON_TRIG );
 			
-			E_AUDIOINVOL_P_TRIG = new DigitalInput( 19, this );
-			m_DigitalInputList.Add( 19, E_AUDIOINVOL_P_TRIG );
+			E_AUDIOINVOL_P_TRIG = new DigitalInput( E_AUDIOINVOL_P_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( E_AUDIOINVOL_P_TRIG__DigitalInput__, E_AUDIOINVOL_P_TRIG );
 			
-			E_AUDIOINVOL_M_TRIG = new DigitalInput( 20, this );
-			m_DigitalInputList.Add( 20, E_AUDIOINVOL_M_TRIG );
+			E_AUDIOINVOL_M_TRIG = new DigitalInput( E_AUDIOINVOL_M_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( E_AUDIOINVOL_M_TRIG__DigitalInput__, E_AUDIOINVOL_M_TRIG );
 			
-			GET_E_AUDIOINVOL_TRIG = new DigitalInput( 21, this );
-			m_DigitalInputList.Add( 21, GET_E_AUDIOINVOL_TRIG );
+			GET_E_AUDIOINVOL_TRIG = new DigitalInput( GET_E_AUDIOINVOL_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_E_AUDIOINVOL_TRIG__DigitalInput__, GET_E_AUDIOINVOL_TRIG );
 			
-			SET_E_AUDIOINVOL_TRIG = new DigitalInput( 22, this );
-			m_DigitalInputList.Add( 22, SET_E_AUDIOINVOL_TRIG );
+			SET_E_AUDIOINVOL_TRIG = new DigitalInput( SET_E_AUDIOINVOL_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_AUDIOINVOL_TRIG__DigitalInput__, SET_E_AUDIOINVOL_TRIG );
 			
-			E_AUDIOOUTVOL_P_TRIG = new DigitalInput( 23, this );
-			m_DigitalInputList.Add( 23, E_AUDIOOUTVOL_P_TRIG );
+			E_AUDIOOUTVOL_P_TRIG = new DigitalInput( E_AUDIOOUTVOL_P_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( E_AUDIOOUTVOL_P_TRIG__DigitalInput__, E_AUDIOOUTVOL_P_TRIG );
 			
-			E_AUDIOOUTVOL_M_TRIG = new DigitalInput( 24, this );
-			m_DigitalInputList.Add( 24, E_AUDIOOUTVOL_M_TRIG );
+			E_AUDIOOUTVOL_M_TRIG = new DigitalInput( E_AUDIOOUTVOL_M_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( E_AUDIOOUTVOL_M_TRIG__DigitalInput__, E_AUDIOOUTVOL_M_TRIG );
 			
-			GET_E_AUDIOOUTVOL_TRIG = new DigitalInput( 25, this );
-			m_DigitalInputList.Add( 25, GET_E_AUDIOOUTVOL_TRIG );
+			GET_E_AUDIOOUTVOL_TRIG = new DigitalInput( GET_E_AUDIOOUTVOL_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( GET_E_AUDIOOUTVOL_TRIG__DigitalInput__, GET_E_AUDIOOUTVOL_TRIG );
 			
-			SET_E_AUDIOOUTVOL_TRIG = new DigitalInput( 26, this );
-			m_DigitalInputList.Add( 26, SET_E_AUDIOOUTVOL_TRIG );
+			SET_E_AUDIOOUTVOL_TRIG = new DigitalInput( SET_E_AUDIOOUTVOL_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_E_AUDIOOUTVOL_TRIG__DigitalInput__, SET_E_AUDIOOUTVOL_TRIG );
 			
-			E_STREAMVOL_P_TRIG = new DigitalInput( 27, this );
-			m_DigitalInputList.Add( 27, E_STREAMVOL_P_TRIG );
+			E_STREAMVOL_P_TRIG = new DigitalInput( E_STREAMVOL_P_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( E_STREAMVOL_P_TRIG__DigitalInput__, E_STREAMVOL_P_TRIG );
 			
-			// From here most join numbers are named constants rather than literals. A constant and
-			// a literal must never name the same number, since both go into the same list.
 			E_STREAMVOL_M_TRIG = new DigitalInput( E_STREAMVOL_M_TRIG__DigitalInput__, this );
 			m_DigitalInputList.Add( E_STREAMVOL_M_TRIG__DigitalInput__, E_STREAMVOL_M_TRIG );
 			
@@ -160,10 +158,8 @@ namespace UserModule_BRILERA_N_S_
 			GET_D_VIRTUALUSBOUTPUT_TRIG = new DigitalInput( GET_D_VIRTUALUSBOUTPUT_TRIG__DigitalInput__, this );
 			m_DigitalInputList.Add( GET_D_VIRTUALUSBOUTPUT_TRIG__DigitalInput__, GET_D_VIRTUALUSBOUTPUT_TRIG );
 			
-			// This entry and SET_D_AUDIOOUTFROM_STREAM_TRIG use literals (33 and 39) among the
-			// named constants, so neither value may be reused by a constant.
-			SET_D_VIRTUALUSBOUTPUT_ON_TRIG = new DigitalInput( 33, this );
-			m_DigitalInputList.Add( 33, SET_D_VIRTUALUSBOUTPUT_ON_TRIG );
+			SET_D_VIRTUALUSBOUTPUT_ON_TRIG = new DigitalInput( SET_D_VIRTUALUSBOUTPUT_ON_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_D_VIRTUALUSBOUTPUT_ON_TRIG__DigitalInput__, SET_D_VIRTUALUSBOUTPUT_ON_TRIG );
 			
 			SET_D_VIRTUALUSBOUTPUT_OFF_TRIG = new DigitalInput( SET_D_VIRTUALUSBOUTPUT_OFF_TRIG__DigitalInput__, this );
 			m_DigitalInputList.Add( SET_D_VIRTUALUSBOUTPUT_OFF_TRIG__DigitalInput__, SET_D_VIRTUALUSBOUTPUT_OFF_TRIG );
@@ -180,8 +176,8 @@ namespace UserModule_BRILERA_N_S_
 			GET_D_AUDIOOUTFROM_TRIG = new DigitalInput( GET_D_AUDIOOUTFROM_TRIG__DigitalInput__, this );
 			m_DigitalInputList.Add( GET_D_AUDIOOUTFROM_TRIG__DigitalInput__, GET_D_AUDIOOUTFROM_TRIG );
 			
-			SET_D_AUDIOOUTFROM_STREAM_TRIG = new DigitalInput( 39, this );
-			m_DigitalInputList.Add( 39, SET_D_AUDIOOUTFROM_STREAM_TRIG );
+			SET_D_AUDIOOUTFROM_STREAM_TRIG = new DigitalInput( SET_D_AUDIOOUTFROM_STREAM_TRIG__DigitalInput__, this );
+			m_DigitalInputList.Add( SET_D_AUDIOOUTFROM_STREAM_TRIG__DigitalInput__, SET_D_AUDIOOUTFROM_STREAM_TRIG );
 			
 			SET_D_AUDIOOUTFROM_ROUTING_TRIG = new DigitalInput( SET_D_AUDIOOUTFROM_ROUTING_TRIG__DigitalInput__, this );
 			m_DigitalInputList.Add( SET_D_AUDIOOUTFROM_ROUTING_TRIG__DigitalInput__, SET_D_AUDIOOUTFROM_ROUTING_TRIG );
@@ -363,81 +359,81 @@ namespace UserModule_BRILERA_N_S_
 			
 			// Digital outputs count from 0 separately from digital inputs, so the same number on
 			// an input and on an output does not clash.
-			PIP_BUTTONS_VISIBLE = new DigitalOutput( 0, this );
-			m_DigitalOutputList.Add( 0, PIP_BUTTONS_VISIBLE );
+			PIP_BUTTONS_VISIBLE = new DigitalOutput( PIP_BUTTONS_VISIBLE__DigitalOutput__, this );
+			m_DigitalOutputList.Add( PIP_BUTTONS_VISIBLE__DigitalOutput__, PIP_BUTTONS_VISIBLE );
 			
-			PBP_BUTTONS_VISIBLE = new DigitalOutput( 1, this );
-			m_DigitalOutputList.Add( 1, PBP_BUTTONS_VISIBLE );
+			PBP_BUTTONS_VISIBLE = new DigitalOutput( PBP_BUTTONS_VISIBLE__DigitalOutput__, this );
+			m_DigitalOutputList.Add( PBP_BUTTONS_VISIBLE__DigitalOutput__, PBP_BUTTONS_VISIBLE );
 			
-			DEFAULT_MENU_DEVICES_OP = new DigitalOutput( 2, this );
-			m_DigitalOutputList.Add( 2, DEFAULT_MENU_DEVICES_OP );
+			DEFAULT_MENU_DEVICES_OP = new DigitalOutput( DEFAULT_MENU_DEVICES_OP__DigitalOutput__, this );
+			m_DigitalOutputList.Add( DEFAULT_MENU_DEVICES_OP__DigitalOutput__, DEFAULT_MENU_DEVICES_OP );
 			
-			DEFAULT_DEVICES_E1_OP = new DigitalOutput( 3, this );
-			m_DigitalOutputList.Add( 3, DEFAULT_DEVICES_E1_OP );
+			DEFAULT_DEVICES_E1_OP = new DigitalOutput( DEFAULT_DEVICES_E1_OP__DigitalOutput__, this );
+			m_DigitalOutputList.Add( DEFAULT_DEVICES_E1_OP__DigitalOutput__, DEFAULT_DEVICES_E1_OP );
 			
-			ALL_E_BUTTONS_ENABLE = new DigitalOutput( 4, this );
-			m_DigitalOutputList.Add( 4, ALL_E_BUTTONS_ENABLE );
+			ALL_E_BUTTONS_ENABLE = new DigitalOutput( ALL_E_BUTTONS_ENABLE__DigitalOutput__, this );
+			m_DigitalOutputList.Add( ALL_E_BUTTONS_ENABLE__DigitalOutput__, ALL_E_BUTTONS_ENABLE );
 			
-			ALL_D_BUTTONS_ENABLE = new DigitalOutput( 5, this );
-			m_DigitalOutputList.Add( 5, ALL_D_BUTTONS_ENABLE );
+			ALL_D_BUTTONS_ENABLE = new DigitalOutput( ALL_D_BUTTONS_ENABLE__DigitalOutput__, this );
+			m_DigitalOutputList.Add( ALL_D_BUTTONS_ENABLE__DigitalOutput__, ALL_D_BUTTONS_ENABLE );
 			
-			SAMEUSERNAMEPWD_TOGGLE = new DigitalOutput( 6, this );
-			m_DigitalOutputList.Add( 6, SAMEUSERNAMEPWD_TOGGLE );
+			SAMEUSERNAMEPWD_TOGGLE = new DigitalOutput( SAMEUSERNAMEPWD_TOGGLE__DigitalOutput__, this );
+			m_DigitalOutputList.Add( SAMEUSERNAMEPWD_TOGGLE__DigitalOutput__, SAMEUSERNAMEPWD_TOGGLE );
 			
 			HELLO_TOGGLE = new InOutArray<DigitalOutput>( 6, this );
 			for( uint i = 0; i < 6; i++ )
 			{
 			    // HELLO_TOGGLE takes outputs 7 to 12, straight after the seven single outputs 0 to
 			    // 6. Device n uses output 6 + n.
-			    HELLO_TOGGLE[i+1] = new DigitalOutput( 7 + i, this );
-			    m_DigitalOutputList.Add( 7 + i, HELLO_TOGGLE[i+1] );
+			    HELLO_TOGGLE[i+1] = new DigitalOutput( HELLO_TOGGLE__DigitalOutput__ + i, this );
+			    m_DigitalOutputList.Add( HELLO_TOGGLE__DigitalOutput__ + i, HELLO_TOGGLE[i+1] );
 			}
 			
 			// Analog inputs take 0 to 5 and string inputs start at 6, so these two input kinds
 			// also share one numbering without overlap. Digital inputs and digital outputs each
 			// count from 0 on their own.
-			E_AUDIOINVOL_TRIG = new AnalogInput( 0, this );
-			m_AnalogInputList.Add( 0, E_AUDIOINVOL_TRIG );
+			E_AUDIOINVOL_TRIG = new AnalogInput( E_AUDIOINVOL_TRIG__AnalogSerialInput__, this );
+			m_AnalogInputList.Add( E_AUDIOINVOL_TRIG__AnalogSerialInput__, E_AUDIOINVOL_TRIG );
 			
-			E_AUDIOOUTVOL_TRIG = new AnalogInput( 1, this );
-			m_AnalogInputList.Add( 1, E_AUDIOOUTVOL_TRIG );
+			E_AUDIOOUTVOL_TRIG = new AnalogInput( E_AUDIOOUTVOL_TRIG__AnalogSerialInput__, this );
+			m_AnalogInputList.Add( E_AUDIOOUTVOL_TRIG__AnalogSerialInput__, E_AUDIOOUTVOL_TRIG );
 			
-			E_STREAMVOL_TRIG = new AnalogInput( 2, this );
-			m_AnalogInputList.Add( 2, E_STREAMVOL_TRIG );
+			E_STREAMVOL_TRIG = new AnalogInput( E_STREAMVOL_TRIG__AnalogSerialInput__, this );
+			m_AnalogInputList.Add( E_STREAMVOL_TRIG__AnalogSerialInput__, E_STREAMVOL_TRIG );
 			
-			D_AUDIOINVOL_TRIG = new AnalogInput( 3, this );
-			m_AnalogInputList.Add( 3, D_AUDIOINVOL_TRIG );
+			D_AUDIOINVOL_TRIG = new AnalogInput( D_AUDIOINVOL_TRIG__AnalogSerialInput__, this );
+			m_AnalogInputList.Add( D_AUDIOINVOL_TRIG__AnalogSerialInput__, D_AUDIOINVOL_TRIG );
 			
-			D_AUDIOOUTVOL_TRIG = new AnalogInput( 4, this );
-			m_AnalogInputList.Add( 4, D_AUDIOOUTVOL_TRIG );
+			D_AUDIOOUTVOL_TRIG = new AnalogInput( D_AUDIOOUTVOL_TRIG__AnalogSerialInput__, this );
+			m_AnalogInputList.Add( D_AUDIOOUTVOL_TRIG__AnalogSerialInput__, D_AUDIOOUTVOL_TRIG );
 			
-			D_HDMIAUDIOVOL_TRIG = new AnalogInput( 5, this );
-			m_AnalogInputList.Add( 5, D_HDMIAUDIOVOL_TRIG );
+			D_HDMIAUDIOVOL_TRIG = new AnalogInput( D_HDMIAUDIOVOL_TRIG__AnalogSerialInput__, this );
+			m_AnalogInputList.Add( D_HDMIAUDIOVOL_TRIG__AnalogSerialInput__, D_HDMIAUDIOVOL_TRIG );
 			
 			// Analog and string outputs share one numbering. Analog outputs take 8 to 10 and 17 to
 			// 19; string outputs take 0 to 7, 11 to 16 and 20 to 44. No number appears in both
 			// lists, so a new output of either kind must take a number that neither list uses.
-			E_AUDIOINVOL_OUT = new AnalogOutput( 8, this );
-			m_AnalogOutputList.Add( 8, E_AUDIOINVOL_OUT );
+			E_AUDIOINVOL_OUT = new AnalogOutput( E_AUDIOINVOL_OUT__AnalogSerialOutput__, this );
+			m_AnalogOutputList.Add( E_AUDIOINVOL_OUT__AnalogSerialOutput__, E_AUDIOINVOL_OUT );
 			
-			E_AUDIOOUTVOL_OUT = new AnalogOutput( 9, this );
-			m_AnalogOutputList.Add( 9, E_AUDIOOUTVOL_OUT );
+			E_AUDIOOUTVOL_OUT = new AnalogOutput( E_AUDIOOUTVOL_OUT__AnalogSerialOutput__, this );
+			m_AnalogOutputList.Add( E_AUDIOOUTVOL_OUT__AnalogSerialOutput__, E_AUDIOOUTVOL_OUT );
 			
-			E_STREAMVOL_OUT = new AnalogOutput( 10, this );
-			m_AnalogOutputList.Add( 10, E_STREAMVOL_OUT );
+			E_STREAMVOL_OUT = new AnalogOutput( E_STREAMVOL_OUT__AnalogSerialOutput__, this );
+			m_AnalogOutputList.Add( E_STREAMVOL_OUT__AnalogSerialOutput__, E_STREAMVOL_OUT );
 			
-			D_AUDIOINVOL_OUT = new AnalogOutput( 17, this );
-			m_AnalogOutputList.Add( 17, D_AUDIOINVOL_OUT );
+			D_AUDIOINVOL_OUT = new AnalogOutput( D_AUDIOINVOL_OUT__AnalogSerialOutput__, this );
+			m_AnalogOutputList.Add( D_AUDIOINVOL_OUT__AnalogSerialOutput__, D_AUDIOINVOL_OUT );
 			
-			D_AUDIOOUTVOL_OUT = new AnalogOutput( 18, this );
-			m_AnalogOutputList.Add( 18, D_AUDIOOUTVOL_OUT );
+			D_AUDIOOUTVOL_OUT = new AnalogOutput( D_AUDIOOUTVOL_OUT__AnalogSerialOutput__, this );
+			m_AnalogOutputList.Add( D_AUDIOOUTVOL_OUT__AnalogSerialOutput__, D_AUDIOOUTVOL_OUT );
 			
-			D_HDMIAUDIOVOL_OUT = new AnalogOutput( 19, this );
-			m_AnalogOutputList.Add( 19, D_HDMIAUDIOVOL_OUT );
+			D_HDMIAUDIOVOL_OUT = new AnalogOutput( D_HDMIAUDIOVOL_OUT__AnalogSerialOutput__, this );
+			m_AnalogOutputList.Add( D_HDMIAUDIOVOL_OUT__AnalogSerialOutput__, D_HDMIAUDIOVOL_OUT );
 			
 			// Join 6 is the first string input number after the six analog inputs.
-			D_MANUALSOURCE_IP__DOLLAR__ = new StringInput( 6, 3, this );
-			m_StringInputList.Add( 6, D_MANUALSOURCE_IP__DOLLAR__ );
+			D_MANUALSOURCE_IP__DOLLAR__ = new StringInput( D_MANUALSOURCE_IP__DOLLAR____AnalogSerialInput__, 3, this );
+			m_StringInputList.Add( D_MANUALSOURCE_IP__DOLLAR____AnalogSerialInput__, D_MANUALSOURCE_IP__DOLLAR__ );
 			
 			IP_ADDR__DOLLAR__ = new InOutArray<StringInput>( 6, this );
 			for( uint i = 0; i < 6; i++ )
@@ -445,8 +441,8 @@ namespace UserModule_BRILERA_N_S_
 			    // IP$ joins run from 7 to 12, so device n (1 to 6) uses join 6 + n. USERNAME$
 			    // follows at 13 to 18 and PWD$ at 19 to 24, which gives 12 + n and 18 + n for the
 			    // same device.
-			    IP_ADDR__DOLLAR__[i+1] = new StringInput( 7 + i, 7, 16, this );
-			    m_StringInputList.Add( 7 + i, IP_ADDR__DOLLAR__[i+1] );
+			    IP_ADDR__DOLLAR__[i+1] = new StringInput( IP_ADDR__DOLLAR____AnalogSerialInput__ + i, IP_ADDR__DOLLAR____AnalogSerialInput__, 16, this );
+			    m_StringInputList.Add( IP_ADDR__DOLLAR____AnalogSerialInput__ + i, IP_ADDR__DOLLAR__[i+1] );
 			}
 			
 			USERNAME__DOLLAR__ = new InOutArray<StringInput>( 6, this );
@@ -454,104 +450,104 @@ namespace UserModule_BRILERA_N_S_
 			{
 			    // Base 13 comes straight after the last IP$ join, 12. Changing the device count
 			    // means shifting this base and the PWD$ base together.
-			    USERNAME__DOLLAR__[i+1] = new StringInput( 13 + i, 13, 16, this );
-			    m_StringInputList.Add( 13 + i, USERNAME__DOLLAR__[i+1] );
+			    USERNAME__DOLLAR__[i+1] = new StringInput( USERNAME__DOLLAR____AnalogSerialInput__ + i, USERNAME__DOLLAR____AnalogSerialInput__, 16, this );
+			    m_StringInputList.Add( USERNAME__DOLLAR____AnalogSerialInput__ + i, USERNAME__DOLLAR__[i+1] );
 			}
 			
 			PWD__DOLLAR__ = new InOutArray<StringInput>( 6, this );
 			for( uint i = 0; i < 6; i++ )
 			{
 			    // PWD$ takes 19 to 24, the last string inputs registered here.
-			    PWD__DOLLAR__[i+1] = new StringInput( 19 + i, 19, 16, this );
-			    m_StringInputList.Add( 19 + i, PWD__DOLLAR__[i+1] );
+			    PWD__DOLLAR__[i+1] = new StringInput( PWD__DOLLAR____AnalogSerialInput__ + i, PWD__DOLLAR____AnalogSerialInput__, 16, this );
+			    m_StringInputList.Add( PWD__DOLLAR____AnalogSerialInput__ + i, PWD__DOLLAR__[i+1] );
 			}
 			
-			CODE_VERSION__DOLLAR__ = new StringOutput( 0, this );
-			m_StringOutputList.Add( 0, CODE_VERSION__DOLLAR__ );
+			CODE_VERSION__DOLLAR__ = new StringOutput( CODE_VERSION__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( CODE_VERSION__DOLLAR____AnalogSerialOutput__, CODE_VERSION__DOLLAR__ );
 			
-			OIP_FW_VERSION__DOLLAR__ = new StringOutput( 1, this );
-			m_StringOutputList.Add( 1, OIP_FW_VERSION__DOLLAR__ );
+			OIP_FW_VERSION__DOLLAR__ = new StringOutput( OIP_FW_VERSION__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( OIP_FW_VERSION__DOLLAR____AnalogSerialOutput__, OIP_FW_VERSION__DOLLAR__ );
 			
-			DEVICENAME__DOLLAR__ = new StringOutput( 2, this );
-			m_StringOutputList.Add( 2, DEVICENAME__DOLLAR__ );
+			DEVICENAME__DOLLAR__ = new StringOutput( DEVICENAME__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( DEVICENAME__DOLLAR____AnalogSerialOutput__, DEVICENAME__DOLLAR__ );
 			
-			E_STREAMTYPE__DOLLAR__ = new StringOutput( 3, this );
-			m_StringOutputList.Add( 3, E_STREAMTYPE__DOLLAR__ );
+			E_STREAMTYPE__DOLLAR__ = new StringOutput( E_STREAMTYPE__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( E_STREAMTYPE__DOLLAR____AnalogSerialOutput__, E_STREAMTYPE__DOLLAR__ );
 			
-			E_VIDEOINPUT__DOLLAR__ = new StringOutput( 4, this );
-			m_StringOutputList.Add( 4, E_VIDEOINPUT__DOLLAR__ );
+			E_VIDEOINPUT__DOLLAR__ = new StringOutput( E_VIDEOINPUT__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( E_VIDEOINPUT__DOLLAR____AnalogSerialOutput__, E_VIDEOINPUT__DOLLAR__ );
 			
-			E_STREAMENABLE__DOLLAR__ = new StringOutput( 5, this );
-			m_StringOutputList.Add( 5, E_STREAMENABLE__DOLLAR__ );
+			E_STREAMENABLE__DOLLAR__ = new StringOutput( E_STREAMENABLE__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( E_STREAMENABLE__DOLLAR____AnalogSerialOutput__, E_STREAMENABLE__DOLLAR__ );
 			
-			E_STREAMIN__DOLLAR__ = new StringOutput( 6, this );
-			m_StringOutputList.Add( 6, E_STREAMIN__DOLLAR__ );
+			E_STREAMIN__DOLLAR__ = new StringOutput( E_STREAMIN__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( E_STREAMIN__DOLLAR____AnalogSerialOutput__, E_STREAMIN__DOLLAR__ );
 			
-			E_AUDIOOUTENABLE__DOLLAR__ = new StringOutput( 7, this );
-			m_StringOutputList.Add( 7, E_AUDIOOUTENABLE__DOLLAR__ );
+			E_AUDIOOUTENABLE__DOLLAR__ = new StringOutput( E_AUDIOOUTENABLE__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( E_AUDIOOUTENABLE__DOLLAR____AnalogSerialOutput__, E_AUDIOOUTENABLE__DOLLAR__ );
 			
 			// String outputs skip from 7 to 11 here because 8 to 10 belong to the analog outputs.
-			D_VIDEOOUT__DOLLAR__ = new StringOutput( 11, this );
-			m_StringOutputList.Add( 11, D_VIDEOOUT__DOLLAR__ );
+			D_VIDEOOUT__DOLLAR__ = new StringOutput( D_VIDEOOUT__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_VIDEOOUT__DOLLAR____AnalogSerialOutput__, D_VIDEOOUT__DOLLAR__ );
 			
-			D_VIRTUALUSBOUTPUT__DOLLAR__ = new StringOutput( 12, this );
-			m_StringOutputList.Add( 12, D_VIRTUALUSBOUTPUT__DOLLAR__ );
+			D_VIRTUALUSBOUTPUT__DOLLAR__ = new StringOutput( D_VIRTUALUSBOUTPUT__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_VIRTUALUSBOUTPUT__DOLLAR____AnalogSerialOutput__, D_VIRTUALUSBOUTPUT__DOLLAR__ );
 			
-			D_AUDIOOUTENABLE__DOLLAR__ = new StringOutput( 13, this );
-			m_StringOutputList.Add( 13, D_AUDIOOUTENABLE__DOLLAR__ );
+			D_AUDIOOUTENABLE__DOLLAR__ = new StringOutput( D_AUDIOOUTENABLE__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_AUDIOOUTENABLE__DOLLAR____AnalogSerialOutput__, D_AUDIOOUTENABLE__DOLLAR__ );
 			
-			D_AUDIOOUTFROM__DOLLAR__ = new StringOutput( 14, this );
-			m_StringOutputList.Add( 14, D_AUDIOOUTFROM__DOLLAR__ );
+			D_AUDIOOUTFROM__DOLLAR__ = new StringOutput( D_AUDIOOUTFROM__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_AUDIOOUTFROM__DOLLAR____AnalogSerialOutput__, D_AUDIOOUTFROM__DOLLAR__ );
 			
-			D_HDMIAUDIOENABLE__DOLLAR__ = new StringOutput( 15, this );
-			m_StringOutputList.Add( 15, D_HDMIAUDIOENABLE__DOLLAR__ );
+			D_HDMIAUDIOENABLE__DOLLAR__ = new StringOutput( D_HDMIAUDIOENABLE__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_HDMIAUDIOENABLE__DOLLAR____AnalogSerialOutput__, D_HDMIAUDIOENABLE__DOLLAR__ );
 			
-			D_HDMIAUDIOOUTFROM__DOLLAR__ = new StringOutput( 16, this );
-			m_StringOutputList.Add( 16, D_HDMIAUDIOOUTFROM__DOLLAR__ );
+			D_HDMIAUDIOOUTFROM__DOLLAR__ = new StringOutput( D_HDMIAUDIOOUTFROM__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_HDMIAUDIOOUTFROM__DOLLAR____AnalogSerialOutput__, D_HDMIAUDIOOUTFROM__DOLLAR__ );
 			
 			// Likewise, 17 to 19 are analog outputs, so string numbering resumes at 20.
-			D_LAYOUTMODE__DOLLAR__ = new StringOutput( 20, this );
-			m_StringOutputList.Add( 20, D_LAYOUTMODE__DOLLAR__ );
+			D_LAYOUTMODE__DOLLAR__ = new StringOutput( D_LAYOUTMODE__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_LAYOUTMODE__DOLLAR____AnalogSerialOutput__, D_LAYOUTMODE__DOLLAR__ );
 			
-			D_SRC1_ASPECT_RATIO__DOLLAR__ = new StringOutput( 21, this );
-			m_StringOutputList.Add( 21, D_SRC1_ASPECT_RATIO__DOLLAR__ );
+			D_SRC1_ASPECT_RATIO__DOLLAR__ = new StringOutput( D_SRC1_ASPECT_RATIO__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_SRC1_ASPECT_RATIO__DOLLAR____AnalogSerialOutput__, D_SRC1_ASPECT_RATIO__DOLLAR__ );
 			
-			D_SRC2_ASPECT_RATIO__DOLLAR__ = new StringOutput( 22, this );
-			m_StringOutputList.Add( 22, D_SRC2_ASPECT_RATIO__DOLLAR__ );
+			D_SRC2_ASPECT_RATIO__DOLLAR__ = new StringOutput( D_SRC2_ASPECT_RATIO__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_SRC2_ASPECT_RATIO__DOLLAR____AnalogSerialOutput__, D_SRC2_ASPECT_RATIO__DOLLAR__ );
 			
-			D_SRC2_LAYOUT__DOLLAR__ = new StringOutput( 23, this );
-			m_StringOutputList.Add( 23, D_SRC2_LAYOUT__DOLLAR__ );
+			D_SRC2_LAYOUT__DOLLAR__ = new StringOutput( D_SRC2_LAYOUT__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_SRC2_LAYOUT__DOLLAR____AnalogSerialOutput__, D_SRC2_LAYOUT__DOLLAR__ );
 			
-			D_SRC2_SIZE__DOLLAR__ = new StringOutput( 24, this );
-			m_StringOutputList.Add( 24, D_SRC2_SIZE__DOLLAR__ );
+			D_SRC2_SIZE__DOLLAR__ = new StringOutput( D_SRC2_SIZE__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_SRC2_SIZE__DOLLAR____AnalogSerialOutput__, D_SRC2_SIZE__DOLLAR__ );
 			
-			D_MANUALSOURCE_OP__DOLLAR__ = new StringOutput( 25, this );
-			m_StringOutputList.Add( 25, D_MANUALSOURCE_OP__DOLLAR__ );
+			D_MANUALSOURCE_OP__DOLLAR__ = new StringOutput( D_MANUALSOURCE_OP__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( D_MANUALSOURCE_OP__DOLLAR____AnalogSerialOutput__, D_MANUALSOURCE_OP__DOLLAR__ );
 			
-			HTTP_STATUS__DOLLAR__ = new StringOutput( 26, this );
-			m_StringOutputList.Add( 26, HTTP_STATUS__DOLLAR__ );
+			HTTP_STATUS__DOLLAR__ = new StringOutput( HTTP_STATUS__DOLLAR____AnalogSerialOutput__, this );
+			m_StringOutputList.Add( HTTP_STATUS__DOLLAR____AnalogSerialOutput__, HTTP_STATUS__DOLLAR__ );
 			
 			LAST_IP__DOLLAR__ = new InOutArray<StringOutput>( 6, this );
 			for( uint i = 0; i < 6; i++ )
 			{
 			    // LAST_IP$ outputs take 27 to 32, USERNAME_OP$ takes 33 to 38 and PWD_OP$ takes 39
 			    // to 44. For device n that is 26 + n, 32 + n and 38 + n.
-			    LAST_IP__DOLLAR__[i+1] = new StringOutput( 27 + i, this );
-			    m_StringOutputList.Add( 27 + i, LAST_IP__DOLLAR__[i+1] );
+			    LAST_IP__DOLLAR__[i+1] = new StringOutput( LAST_IP__DOLLAR____AnalogSerialOutput__ + i, this );
+			    m_StringOutputList.Add( LAST_IP__DOLLAR____AnalogSerialOutput__ + i, LAST_IP__DOLLAR__[i+1] );
 			}
 			
 			USERNAME_OP__DOLLAR__ = new InOutArray<StringOutput>( 6, this );
 			for( uint i = 0; i < 6; i++ )
 			{
-			    USERNAME_OP__DOLLAR__[i+1] = new StringOutput( 33 + i, this );
-			    m_StringOutputList.Add( 33 + i, USERNAME_OP__DOLLAR__[i+1] );
+			    USERNAME_OP__DOLLAR__[i+1] = new StringOutput( USERNAME_OP__DOLLAR____AnalogSerialOutput__ + i, this );
+			    m_StringOutputList.Add( USERNAME_OP__DOLLAR____AnalogSerialOutput__ + i, USERNAME_OP__DOLLAR__[i+1] );
 			}
 			
 			PWD_OP__DOLLAR__ = new InOutArray<StringOutput>( 6, this );
 			for( uint i = 0; i < 6; i++ )
 			{
-			    PWD_OP__DOLLAR__[i+1] = new StringOutput( 39 + i, this );
-			    m_StringOutputList.Add( 39 + i, PWD_OP__DOLLAR__[i+1] );
+			    PWD_OP__DOLLAR__[i+1] = new StringOutput( PWD_OP__DOLLAR____AnalogSerialOutput__ + i, this );
+			    m_StringOutputList.Add( PWD_OP__DOLLAR____AnalogSerialOutput__ + i, PWD_OP__DOLLAR__[i+1] );
 			}
 			
 			// The wait-function wrapper is created before any input handler is attached below.
