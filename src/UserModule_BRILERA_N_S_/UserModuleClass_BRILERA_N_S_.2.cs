@@ -158,7 +158,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 774;
                 // Waits five 500 ms steps, about 2.5 s, before the readback so the unit can finish
                 // applying the new stream mode. Reading sooner may return the old type.
-                DELAY500MS ( __context__ , (int) ( 5 )) ; 
+                DELAY500MS ( __context__ , 5 ) ; 
                 __context__.SourceCodeLine = 775;
                 GET_E_STREAMTYPE ( __context__  ) ; 
                 
@@ -184,7 +184,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 781;
                 SETCMD ( __context__ , "apply" , "apply" , "apply" ) ; 
                 __context__.SourceCodeLine = 782;
-                DELAY500MS ( __context__ , (int) ( 5 )) ; 
+                DELAY500MS ( __context__ , 5 ) ; 
                 __context__.SourceCodeLine = 783;
                 GET_E_STREAMTYPE ( __context__  ) ; 
                 
@@ -211,7 +211,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 790;
                 SETCMD ( __context__ , "apply" , "apply" , "apply" ) ; 
                 __context__.SourceCodeLine = 791;
-                DELAY500MS ( __context__ , (int) ( 5 )) ; 
+                DELAY500MS ( __context__ , 5 ) ; 
                 __context__.SourceCodeLine = 792;
                 GET_E_STREAMTYPE ( __context__  ) ; 
                 
@@ -237,7 +237,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 798;
                 SETCMD ( __context__ , "apply" , "apply" , "apply" ) ; 
                 __context__.SourceCodeLine = 799;
-                DELAY500MS ( __context__ , (int) ( 5 )) ; 
+                DELAY500MS ( __context__ , 5 ) ; 
                 __context__.SourceCodeLine = 800;
                 GET_E_STREAMTYPE ( __context__  ) ; 
                 
@@ -618,7 +618,7 @@ namespace UserModule_BRILERA_N_S_
                 // The analog input is copied straight through to the output with no range check
                 // and no command sent, so this only mirrors the requested level; nothing here
                 // pushes it to the unit.
-                E_AUDIOINVOL_OUT.Value = (ushort) ( E_AUDIOINVOL_TRIG.UshortValue ) ; 
+                E_AUDIOINVOL_OUT.Value = E_AUDIOINVOL_TRIG.UshortValue ; 
                 
             }
             

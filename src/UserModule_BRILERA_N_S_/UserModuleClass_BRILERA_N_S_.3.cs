@@ -19,7 +19,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 980;
                 // Sends the shown line-in volume, then reads it back so the output reflects the
                 // device's value.
-                SETCMD ( __context__ , "audio" , "LineInVolume" , Functions.ItoA (  (int) ( E_AUDIOINVOL_OUT .Value ) ) ) ; 
+                SETCMD ( __context__ , "audio" , "LineInVolume" , Functions.ItoA (  E_AUDIOINVOL_OUT .Value ) ) ; 
                 __context__.SourceCodeLine = 981;
                 GET_E_AUDIOINVOL ( __context__ ) ; 
                 
@@ -44,7 +44,7 @@ namespace UserModule_BRILERA_N_S_
             __context__.SourceCodeLine = 986;
             // Only copies the analog input to the shown line-out volume; the device is not changed
             // until the set trigger is pushed.
-            E_AUDIOOUTVOL_OUT  .Value = (ushort) ( E_AUDIOOUTVOL_TRIG  .UshortValue ) ; 
+            E_AUDIOOUTVOL_OUT  .Value = E_AUDIOOUTVOL_TRIG  .UshortValue ; 
             
             
         }
@@ -161,7 +161,7 @@ private object SET_E_AUDIOOUTVOL_TRIG_OnPush_34(Object __EventInfo__)
         __context__.SourceCodeLine = 1017;
         // Sends the locally held line-out volume as a decimal string, then reads it back so the
         // output shows what the device accepted.
-        SETCMD ( __context__ , "audio" , "LineOutVolume" , Functions.ItoA (  (int) ( E_AUDIOOUTVOL_OUT .Value ) ) ) ; 
+        SETCMD ( __context__ , "audio" , "LineOutVolume" , Functions.ItoA (  E_AUDIOOUTVOL_OUT .Value ) ) ; 
         __context__.SourceCodeLine = 1018;
         GET_E_AUDIOOUTVOL ( __context__ ) ; 
         
@@ -185,7 +185,7 @@ private object E_STREAMVOL_TRIG_OnChange_35(Object __EventInfo__)
         
         __context__.SourceCodeLine = 1023;
         // Only mirrors the analog input to the shown stream volume; the set trigger sends it.
-        E_STREAMVOL_OUT  .Value = (ushort) ( E_STREAMVOL_TRIG  .UshortValue ) ; 
+        E_STREAMVOL_OUT  .Value = E_STREAMVOL_TRIG  .UshortValue ; 
         
         
     }
@@ -296,7 +296,7 @@ private object SET_E_STREAMVOL_TRIG_OnPush_39(Object __EventInfo__)
         
         __context__.SourceCodeLine = 1054;
         // Sends the shown stream volume, then reads it back to confirm it.
-        SETCMD ( __context__ , "audio" , "StreamVolume" , Functions.ItoA (  (int) ( E_STREAMVOL_OUT .Value ) ) ) ; 
+        SETCMD ( __context__ , "audio" , "StreamVolume" , Functions.ItoA (  E_STREAMVOL_OUT .Value ) ) ; 
         __context__.SourceCodeLine = 1055;
         GET_E_STREAMVOL ( __context__ ) ; 
         
@@ -366,20 +366,20 @@ private object SET_D_VIDEOOUT_TRIG_OnPush_41(Object __EventInfo__)
         // output mode, and the device value sent is index - 1 (input 1 sends "0").
         INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         __context__.SourceCodeLine = 1078;
-        DEBUGPRINT ( __context__ , "index : = " , Functions.ItoA (  (int) ( INDEX ) ) ) ; 
+        DEBUGPRINT ( __context__ , "index : = " , Functions.ItoA (  INDEX ) ) ; 
         __context__.SourceCodeLine = 1080;
         // Only a rising edge sends the command; a release still falls through to the delay and
         // readback below.
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (SET_D_VIDEOOUT_TRIG[ INDEX ] .Value == 1))  ) ) 
             { 
             __context__.SourceCodeLine = 1082;
-            SETCMD ( __context__ , "video" , "HDMIOut" , Functions.ItoA (  (int) ( INDEX - 1 ) ) ) ; 
+            SETCMD ( __context__ , "video" , "HDMIOut" , Functions.ItoA (  INDEX - 1 ) ) ; 
             } 
         
         __context__.SourceCodeLine = 1084;
         // Waits 5 units of DELAY500MS before reading back, giving the device time to apply the
         // output change.
-        DELAY500MS (  __context__ , (ushort)( 5 )) ; 
+        DELAY500MS (  __context__ , 5 ) ; 
         __context__.SourceCodeLine = 1085;
         GET_D_VIDEOOUT ( __context__ ) ; 
         
@@ -462,7 +462,7 @@ private object SET_D_VIRTUALUSBOUTPUT_ON_TRIG_OnPush_43(Object __EventInfo__)
         SETCMD ( __context__ , "video" , "UVCCamOnOff" , "1" ) ; 
         __context__.SourceCodeLine = 1114;
         // Pauses before the readback so the query sees the new camera state.
-        Functions.Delay ( (int) ( 10 ) ) ; 
+        Functions.Delay ( 10 ) ; 
         __context__.SourceCodeLine = 1115;
         GET_D_VIRTUALUSBOUTPUT ( __context__ ) ; 
         
@@ -488,7 +488,7 @@ private object SET_D_VIRTUALUSBOUTPUT_OFF_TRIG_OnPush_44(Object __EventInfo__)
         SETCMD ( __context__ , "video" , "UVCCamOnOff" , "0" ) ; 
         __context__.SourceCodeLine = 1121;
         // Same pause as the on command before reading the state back.
-        Functions.Delay ( (int) ( 10 ) ) ; 
+        Functions.Delay ( 10 ) ; 
         __context__.SourceCodeLine = 1122;
         GET_D_VIRTUALUSBOUTPUT ( __context__ ) ; 
         
@@ -613,7 +613,7 @@ private void GET_D_AUDIOOUTFROM ( SplusExecutionContext __context__ )
     GETCMD  ( __context__ , "audio" , "AuxIn" ) ; 
     __context__.SourceCodeLine = 1164;
     // Waits 1 unit of DELAY500MS after the query before the reply is checked.
-    DELAY500MS (  __context__ , (ushort)( 1 )) ; 
+    DELAY500MS (  __context__ , 1 ) ; 
     __context__.SourceCodeLine = 1165;
     D_AUDIOOUTFROM__DOLLAR__  .UpdateValue ( ""  ) ; 
     __context__.SourceCodeLine = 1167;

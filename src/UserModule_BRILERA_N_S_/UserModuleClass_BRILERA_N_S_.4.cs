@@ -44,7 +44,7 @@ namespace UserModule_BRILERA_N_S_
         __context__.SourceCodeLine = 1251;
         // Waits one 500 ms step before reading KEYWORDVAL. The output is cleared after the wait,
         // so the panel goes blank only briefly before the new value is written.
-        DELAY500MS ( __context__ , 1) ; 
+        DELAY500MS ( __context__ , 1 ) ; 
         __context__.SourceCodeLine = 1253;
         // Cleared first so that an error reply, or a code other than 0, 1 or 2, leaves the display
         // blank rather than showing a stale source name.
@@ -188,7 +188,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 1297;
                 // Copies the analog input to the panel value only. Nothing is sent to the device
                 // until SET_D_AUDIOINVOL_TRIG is pushed.
-                D_AUDIOINVOL_OUT  .Value = (ushort) ( D_AUDIOINVOL_TRIG  .UshortValue ) ; 
+                D_AUDIOINVOL_OUT  .Value = D_AUDIOINVOL_TRIG  .UshortValue ; 
                 
                 
             }
@@ -292,7 +292,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 1328;
                 // Sends the locally adjusted value and then reads it back, so the output ends up
                 // holding whatever the device accepted.
-                SETCMD ( __context__ , "audio", "LineInVolume", Functions.ItoA( (int)( D_AUDIOINVOL_OUT  .Value ) ) ) ; 
+                SETCMD ( __context__ , "audio", "LineInVolume", Functions.ItoA( D_AUDIOINVOL_OUT  .Value ) ) ; 
                 __context__.SourceCodeLine = 1329;
                 GET_D_AUDIOINVOL ( __context__  ) ; 
                 
@@ -315,7 +315,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 1334;
                 // Works the same way as the line-in copy. Only the local value changes until a SET
                 // is pushed.
-                D_AUDIOOUTVOL_OUT  .Value = (ushort) ( D_AUDIOOUTVOL_TRIG  .UshortValue ) ; 
+                D_AUDIOOUTVOL_OUT  .Value = D_AUDIOOUTVOL_TRIG  .UshortValue ; 
                 
                 
             }
@@ -416,7 +416,7 @@ namespace UserModule_BRILERA_N_S_
                 
                 __context__.SourceCodeLine = 1365;
                 // Sends the local value and then reads it back, so the output matches the device.
-                SETCMD ( __context__ , "audio", "LineOutVolume", Functions.ItoA( (int)( D_AUDIOOUTVOL_OUT  .Value ) ) ) ; 
+                SETCMD ( __context__ , "audio", "LineOutVolume", Functions.ItoA( D_AUDIOOUTVOL_OUT  .Value ) ) ; 
                 __context__.SourceCodeLine = 1366;
                 GET_D_AUDIOOUTVOL ( __context__  ) ; 
                 
@@ -439,7 +439,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 1371;
                 // Copies the input only. The stream volume is sent when SET_D_HDMIAUDIOVOL_TRIG is
                 // pushed.
-                D_HDMIAUDIOVOL_OUT  .Value = (ushort) ( D_HDMIAUDIOVOL_TRIG  .UshortValue ) ; 
+                D_HDMIAUDIOVOL_OUT  .Value = D_HDMIAUDIOVOL_TRIG  .UshortValue ; 
                 
                 
             }
@@ -540,7 +540,7 @@ namespace UserModule_BRILERA_N_S_
                 
                 __context__.SourceCodeLine = 1402;
                 // Sends the local value and then reads it back, so the output matches the device.
-                SETCMD ( __context__ , "audio", "StreamVolume", Functions.ItoA( (int)( D_HDMIAUDIOVOL_OUT  .Value ) ) ) ; 
+                SETCMD ( __context__ , "audio", "StreamVolume", Functions.ItoA( D_HDMIAUDIOVOL_OUT  .Value ) ) ; 
                 __context__.SourceCodeLine = 1403;
                 GET_D_HDMIAUDIOVOL ( __context__  ) ; 
                 
@@ -564,7 +564,7 @@ namespace UserModule_BRILERA_N_S_
                 CrestronString TEMPSTRING;
                 // Holds at most 3 characters, so a 4-digit entry is cut to 3 digits before the
                 // check against 255 runs.
-                TEMPSTRING  = (CrestronString) new CrestronString( 3, this );
+                TEMPSTRING  = new CrestronString( 3, this );
                 
                 
                 __context__.SourceCodeLine = 1411;
@@ -580,7 +580,7 @@ namespace UserModule_BRILERA_N_S_
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt( VA >= 48 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( VA <= 57 ) ) ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 1416;
-                        TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  (int) ( VA ) )  ) ; 
+                        TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  VA )  ) ; 
                         } 
                     
                     } 
@@ -626,7 +626,7 @@ namespace UserModule_BRILERA_N_S_
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Atoi( D_MANUALSOURCE_IP__DOLLAR__ ) > 0))  ) ) 
                     {
                     __context__.SourceCodeLine = 1434;
-                    SETCMD ( __context__ , "source", "SrcConn", Functions.ItoA( (int)( (Functions.Atoi( D_MANUALSOURCE_IP__DOLLAR__ ) - 1) ) ) ) ; 
+                    SETCMD ( __context__ , "source", "SrcConn", Functions.ItoA( Functions.Atoi( D_MANUALSOURCE_IP__DOLLAR__ ) - 1 ) ) ; 
                     }
                 
                 
@@ -650,7 +650,7 @@ namespace UserModule_BRILERA_N_S_
                 // position chooses the source.
                 INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __args__ ) ) ; 
                 __context__.SourceCodeLine = 1439;
-                DEBUGPRINT ( __context__ , "index : = ", Functions.ItoA( (int)( INDEX ) ) ) ; 
+                DEBUGPRINT ( __context__ , "index : = ", Functions.ItoA( INDEX ) ) ; 
                 __context__.SourceCodeLine = 1441;
                 // Reacts only when the element goes high, so a release does not send a second
                 // command.
@@ -659,7 +659,7 @@ namespace UserModule_BRILERA_N_S_
                     __context__.SourceCodeLine = 1443;
                     // Sends the 1-based array position minus 1. For example, element 1 sends
                     // SrcConn=0.
-                    SETCMD ( __context__ , "source", "SrcConn", Functions.ItoA( (int)( (INDEX - 1) ) ) ) ; 
+                    SETCMD ( __context__ , "source", "SrcConn", Functions.ItoA( INDEX - 1 ) ) ; 
                     }
                 
                 
@@ -682,7 +682,7 @@ namespace UserModule_BRILERA_N_S_
         // blank.
         D_LAYOUTMODE__DOLLAR__  .UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 1453;
-        DELAY500MS ( __context__ , 1) ; 
+        DELAY500MS ( __context__ , 1 ) ; 
         __context__.SourceCodeLine = 1454;
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (ISCMDREPLYERROR ( __context__ , KEYWORDVAL ) == 0))  ) ) 
             { 
@@ -697,9 +697,9 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 1460;
                 D_LAYOUTMODE__DOLLAR__  .UpdateValue ( "OFF"  ) ; 
                 __context__.SourceCodeLine = 1461;
-                PIP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                PIP_BUTTONS_VISIBLE  .Value = 0 ; 
                 __context__.SourceCodeLine = 1462;
-                PBP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                PBP_BUTTONS_VISIBLE  .Value = 0 ; 
                 } 
             
             else 
@@ -710,9 +710,9 @@ namespace UserModule_BRILERA_N_S_
                     __context__.SourceCodeLine = 1466;
                     D_LAYOUTMODE__DOLLAR__  .UpdateValue ( "PIP"  ) ; 
                     __context__.SourceCodeLine = 1467;
-                    PIP_BUTTONS_VISIBLE  .Value = (ushort) ( 1 ) ; 
+                    PIP_BUTTONS_VISIBLE  .Value = 1 ; 
                     __context__.SourceCodeLine = 1468;
-                    PBP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                    PBP_BUTTONS_VISIBLE  .Value = 0 ; 
                     }
                 
                 else 
@@ -723,9 +723,9 @@ namespace UserModule_BRILERA_N_S_
                         __context__.SourceCodeLine = 1472;
                         D_LAYOUTMODE__DOLLAR__  .UpdateValue ( "PBP"  ) ; 
                         __context__.SourceCodeLine = 1473;
-                        PIP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                        PIP_BUTTONS_VISIBLE  .Value = 0 ; 
                         __context__.SourceCodeLine = 1474;
-                        PBP_BUTTONS_VISIBLE  .Value = (ushort) ( 1 ) ; 
+                        PBP_BUTTONS_VISIBLE  .Value = 1 ; 
                         }
                     
                     else 
@@ -733,9 +733,9 @@ namespace UserModule_BRILERA_N_S_
                         __context__.SourceCodeLine = 1478;
                         D_LAYOUTMODE__DOLLAR__  .UpdateValue ( ""  ) ; 
                         __context__.SourceCodeLine = 1479;
-                        PIP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                        PIP_BUTTONS_VISIBLE  .Value = 0 ; 
                         __context__.SourceCodeLine = 1480;
-                        PBP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                        PBP_BUTTONS_VISIBLE  .Value = 0 ; 
                         }
                     
                     }
@@ -779,7 +779,7 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 1493;
                 // Waits five 500 ms steps after switching the layout off before reading it back.
                 // The wait inside GET_D_LAYOUTMODE adds one more step.
-                DELAY500MS ( __context__ , 5) ; 
+                DELAY500MS ( __context__ , 5 ) ; 
                 __context__.SourceCodeLine = 1494;
                 GET_D_LAYOUTMODE ( __context__  ) ; 
                 

@@ -27,7 +27,7 @@ namespace UserModule_BRILERA_N_S_
             // This waits five delay units before reading back, longer than the single unit the
             // other setters use. The read-back reflects whatever state the device reports after
             // that wait.
-            DELAY500MS ( __context__ , 5) ; 
+            DELAY500MS ( __context__ , 5 ) ; 
             __context__.SourceCodeLine = 1502;
             // The layout mode is read back so panel feedback shows what the device accepted, not
             // what was requested.
@@ -57,7 +57,7 @@ object SET_D_LAYOUTMODE_PBP_TRIG_OnPush_80( Object __EventInfo__ )
             __context__.SourceCodeLine = 1508;
             SETCMD2 (  __context__, "source", "SrcPbp2Type", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1509;
-            DELAY500MS ( __context__ , 5) ; 
+            DELAY500MS ( __context__ , 5 ) ; 
             __context__.SourceCodeLine = 1510;
             GET_D_LAYOUTMODE (  __context__  ) ; 
             
@@ -81,7 +81,7 @@ private void GET_D_SRC1_ASPECT_RATIO ( SplusExecutionContext __context__ )
     // pending or if the reply is an error.
     D_SRC1_ASPECT_RATIO__DOLLAR__  .UpdateValue ( ""  ) ; 
     __context__.SourceCodeLine = 1519;
-    DELAY500MS ( __context__ , 1) ; 
+    DELAY500MS ( __context__ , 1 ) ; 
     __context__.SourceCodeLine = 1520;
     // The cache and feedback are only updated when the reply is not an error. On error the
     // feedback stays blank and the cached SRCPBP1TYPE keeps its old value.
@@ -158,7 +158,7 @@ object SET_D_SRC1_ASPECT_RATIO_FULL_TRIG_OnPush_82( Object __EventInfo__ )
             __context__.SourceCodeLine = 1546;
             SETCMD2 (  __context__, "source", "SrcPbp2Type", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1547;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1548;
             // The read-back updates SRCPBP1TYPE, so the next combined set carries the value the
             // device actually reports.
@@ -185,7 +185,7 @@ object SET_D_SRC1_ASPECT_RATIO_FIT_TRIG_OnPush_83( Object __EventInfo__ )
             __context__.SourceCodeLine = 1554;
             SETCMD2 (  __context__, "source", "SrcPbp2Type", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1555;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1556;
             GET_D_SRC1_ASPECT_RATIO (  __context__  ) ; 
             
@@ -205,7 +205,7 @@ private void GET_D_SRC2_ASPECT_RATIO ( SplusExecutionContext __context__ )
     __context__.SourceCodeLine = 1564;
     D_SRC2_ASPECT_RATIO__DOLLAR__  .UpdateValue ( ""  ) ; 
     __context__.SourceCodeLine = 1566;
-    DELAY500MS ( __context__ , 1) ; 
+    DELAY500MS ( __context__ , 1 ) ; 
     __context__.SourceCodeLine = 1567;
     // This is the same error gate as for source 1. An error reply leaves SRCPBP2TYPE unchanged and
     // the feedback blank.
@@ -276,7 +276,7 @@ object SET_D_SRC2_ASPECT_RATIO_FULL_TRIG_OnPush_85( Object __EventInfo__ )
             __context__.SourceCodeLine = 1593;
             SETCMD2 (  __context__, "source", "SrcPbp2Type", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1594;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1595;
             GET_D_SRC2_ASPECT_RATIO (  __context__  ) ; 
             
@@ -301,7 +301,7 @@ object SET_D_SRC2_ASPECT_RATIO_FIT_TRIG_OnPush_86( Object __EventInfo__ )
             __context__.SourceCodeLine = 1601;
             SETCMD2 (  __context__, "source", "SrcPbp2Type", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1602;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1603;
             GET_D_SRC2_ASPECT_RATIO (  __context__  ) ; 
             
@@ -322,7 +322,7 @@ private void GET_D_SRC2_LAYOUT ( SplusExecutionContext __context__ )
     __context__.SourceCodeLine = 1610;
     D_SRC2_LAYOUT__DOLLAR__  .UpdateValue ( ""  ) ; 
     __context__.SourceCodeLine = 1612;
-    DELAY500MS ( __context__ , 1) ; 
+    DELAY500MS ( __context__ , 1 ) ; 
     __context__.SourceCodeLine = 1613;
     if ( Functions.TestForTrue ( Functions.BoolToInt ( ISCMDREPLYERROR( __context__ , KEYWORDVAL ) == 0 ) ) )
         { 
@@ -416,7 +416,7 @@ object SET_D_SRC2_LAYOUT_ULEFT_TRIG_OnPush_88( Object __EventInfo__ )
             __context__.SourceCodeLine = 1647;
             SETCMD2 (  __context__, "source", "SrcPipSize", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1648;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1649;
             GET_D_SRC2_LAYOUT (  __context__  ) ; 
             
@@ -441,7 +441,7 @@ object SET_D_SRC2_LAYOUT_LLEFT_TRIG_OnPush_89( Object __EventInfo__ )
             __context__.SourceCodeLine = 1655;
             SETCMD2 (  __context__, "source", "SrcPipSize", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1656;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1657;
             GET_D_SRC2_LAYOUT (  __context__  ) ; 
             
@@ -466,7 +466,7 @@ object SET_D_SRC2_LAYOUT_URIGHT_TRIG_OnPush_90( Object __EventInfo__ )
             __context__.SourceCodeLine = 1663;
             SETCMD2 (  __context__, "source", "SrcPipSize", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1664;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1665;
             GET_D_SRC2_LAYOUT (  __context__  ) ; 
             
@@ -491,7 +491,7 @@ object SET_D_SRC2_LAYOUT_LRIGHT_TRIG_OnPush_91( Object __EventInfo__ )
             __context__.SourceCodeLine = 1671;
             SETCMD2 (  __context__, "source", "SrcPipSize", TEMP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 1672;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1673;
             GET_D_SRC2_LAYOUT (  __context__  ) ; 
             
@@ -511,7 +511,7 @@ private void GET_D_SRC2_SIZE ( SplusExecutionContext __context__ )
     __context__.SourceCodeLine = 1680;
     D_SRC2_SIZE__DOLLAR__  .UpdateValue ( ""  ) ; 
     __context__.SourceCodeLine = 1682;
-    DELAY500MS ( __context__ , 1) ; 
+    DELAY500MS ( __context__ , 1 ) ; 
     __context__.SourceCodeLine = 1683;
     if ( Functions.TestForTrue ( Functions.BoolToInt ( ISCMDREPLYERROR( __context__ , KEYWORDVAL ) == 0 ) ) )
         { 
@@ -592,7 +592,7 @@ object SET_D_SRC2_SIZE_LARGE_TRIG_OnPush_93( Object __EventInfo__ )
             // layout mode and position are not resent here.
             SETCMD (  __context__, "source", "SrcPipSize", "0") ; 
             __context__.SourceCodeLine = 1713;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1714;
             GET_D_SRC2_SIZE (  __context__  ) ; 
             
@@ -615,7 +615,7 @@ object SET_D_SRC2_SIZE_NORMAL_TRIG_OnPush_94( Object __EventInfo__ )
             __context__.SourceCodeLine = 1719;
             SETCMD (  __context__, "source", "SrcPipSize", "1") ; 
             __context__.SourceCodeLine = 1720;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1721;
             GET_D_SRC2_SIZE (  __context__  ) ; 
             
@@ -638,7 +638,7 @@ object SET_D_SRC2_SIZE_SMALL_TRIG_OnPush_95( Object __EventInfo__ )
             __context__.SourceCodeLine = 1726;
             SETCMD (  __context__, "source", "SrcPipSize", "2") ; 
             __context__.SourceCodeLine = 1727;
-            DELAY500MS ( __context__ , 1) ; 
+            DELAY500MS ( __context__ , 1 ) ; 
             __context__.SourceCodeLine = 1728;
             GET_D_SRC2_SIZE (  __context__  ) ; 
             

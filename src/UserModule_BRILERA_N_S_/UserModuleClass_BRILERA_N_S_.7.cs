@@ -39,7 +39,7 @@ namespace UserModule_BRILERA_N_S_
         private CrestronString INTTOSTRING (  SplusExecutionContext __context__, ushort VAL ) 
             { 
             __context__.SourceCodeLine = 405;
-            return ( Functions.ItoA( (int)VAL ) ) ; 
+            return ( Functions.ItoA( VAL ) ) ; 
             
             }
             
@@ -56,18 +56,18 @@ namespace UserModule_BRILERA_N_S_
             
             
             __context__.SourceCodeLine = 413;
-            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FORSTART_VAL__1 = 1 ;
             ushort __FN_FOREND_VAL__1 = (ushort)Functions.Length( INPUTSTRING ); 
-            int __FN_FORSTEP_VAL__1 = (int)1; 
+            int __FN_FORSTEP_VAL__1 = 1; 
             // Byte positions are 1-based, so the loop runs from 1 up to the length; it does not
             // run for an empty input.
             for ( IDX  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (IDX  >= __FN_FORSTART_VAL__1) && (IDX  <= __FN_FOREND_VAL__1) ) : ( (IDX  <= __FN_FORSTART_VAL__1) && (IDX  >= __FN_FOREND_VAL__1) ) ; IDX  += (ushort)__FN_FORSTEP_VAL__1) 
                 {
                 __context__.SourceCodeLine = 415;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Byte( INPUTSTRING , (int)( IDX ) ) != Byte( STARGET , (int)( 1 ) ) ) )  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Byte( INPUTSTRING , IDX ) != Byte( STARGET , 1 ) ) )  ) ) 
                     { 
                     __context__.SourceCodeLine = 417;
-                    TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  (int) ( (int)( Byte( INPUTSTRING , (int)( IDX ) ) ) ) )  ) ; 
+                    TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  Byte( INPUTSTRING , IDX ) )  ) ; 
                     } 
                 
                 __context__.SourceCodeLine = 413;
@@ -101,13 +101,13 @@ namespace UserModule_BRILERA_N_S_
             TEMPSTRING  .UpdateValue ( ""  ) ; 
             
             __context__.SourceCodeLine = 434;
-            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-            ushort __FN_FOREND_VAL__1 = (ushort)STRINGLENGTH; 
-            int __FN_FORSTEP_VAL__1 = (int)1; 
+            ushort __FN_FORSTART_VAL__1 = 1 ;
+            ushort __FN_FOREND_VAL__1 = STRINGLENGTH; 
+            int __FN_FORSTEP_VAL__1 = 1; 
             for ( IDX  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (IDX  >= __FN_FORSTART_VAL__1) && (IDX  <= __FN_FOREND_VAL__1) ) : ( (IDX  <= __FN_FORSTART_VAL__1) && (IDX  >= __FN_FOREND_VAL__1) ) ; IDX  += (ushort)__FN_FORSTEP_VAL__1) 
                 {
                 __context__.SourceCodeLine = 436;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Mid( ORIGINAL , (int)( IDX ) , (int)( 1 ) ) == TOREPLACE ))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Mid( ORIGINAL , IDX , 1 ) == TOREPLACE ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 438;
                     TEMPSTRING  .UpdateValue ( TEMPSTRING + REPLACEWITH  ) ; 
@@ -116,7 +116,7 @@ namespace UserModule_BRILERA_N_S_
                 else 
                     {
                     __context__.SourceCodeLine = 442;
-                    TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Mid ( ORIGINAL , (int)( IDX ) , (int)( 1 ) )  ) ; 
+                    TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Mid ( ORIGINAL , IDX , 1 )  ) ; 
                     }
                 
                 __context__.SourceCodeLine = 434;
@@ -212,13 +212,13 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 477;
                 DEBUGPRINT (  __context__ , "ERROR : Wrong Reply message", "") ; 
                 __context__.SourceCodeLine = 478;
-                return (ushort)( 1 ) ; 
+                return 1 ; 
                 } 
             
             else 
                 {
                 __context__.SourceCodeLine = 482;
-                return (ushort)( 0 ) ; 
+                return 0 ; 
                 }
             
             
@@ -238,7 +238,7 @@ namespace UserModule_BRILERA_N_S_
             DEBUGPRINT (  __context__ , "============= SEND Http Cmd =============", "") ; 
             
             __context__.SourceCodeLine = 508;
-            HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", (ushort)20, "black", "Sending Http Cmd...")  ) ; 
+            HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", 20, "black", "Sending Http Cmd...")  ) ; 
             
             __context__.SourceCodeLine = 510;
             CMD  .UpdateValue ( "http://" + URL + PARAMETERSTRING  ) ; 
@@ -267,7 +267,7 @@ namespace UserModule_BRILERA_N_S_
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( ISCMDREPLYERROR (  __context__ , KEYWORDVAL) == 1 ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 523;
-                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", (ushort)20, "red", KEYWORDVAL)  ) ; 
+                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", 20, "red", KEYWORDVAL)  ) ; 
                     __context__.SourceCodeLine = 524;
                     DEBUGPRINT (  __context__ , "Abort Http ... ", "") ; 
                     __context__.SourceCodeLine = 525;
@@ -283,9 +283,9 @@ namespace UserModule_BRILERA_N_S_
                     __context__.SourceCodeLine = 530;
                     // Clears the pending toggle index so a later timeout does not flip a toggle
                     // for a command that already succeeded.
-                    HELLO_TRIG_IDX = (ushort) ( 0 ) ; 
+                    HELLO_TRIG_IDX = 0 ; 
                     __context__.SourceCodeLine = 531;
-                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", (ushort)20, "green", "Response OK")  ) ; 
+                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", 20, "green", "Response OK")  ) ; 
                     __context__.SourceCodeLine = 532;
                     return ( KEYWORDVAL ) ; 
                     }
@@ -314,7 +314,7 @@ namespace UserModule_BRILERA_N_S_
                 
                     
                     __context__.SourceCodeLine = 494;
-                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", (ushort)19, "red", KEYWORDVAL)  ) ; 
+                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", 19, "red", KEYWORDVAL)  ) ; 
                     __context__.SourceCodeLine = 495;
                     // If a toggle press started this request, its state is flipped back so the
                     // panel matches the unit after the failed command, and the index is cleared so
@@ -324,9 +324,9 @@ namespace UserModule_BRILERA_N_S_
                         __context__.SourceCodeLine = 497;
                         HELLO_STATE [ HELLO_TRIG_IDX] = (ushort) ( Functions.Not( HELLO_STATE[ HELLO_TRIG_IDX ] ) ) ; 
                         __context__.SourceCodeLine = 498;
-                        HELLO_TOGGLE [ HELLO_TRIG_IDX]  .Value = (ushort) ( HELLO_STATE[ HELLO_TRIG_IDX ] ) ; 
+                        HELLO_TOGGLE [ HELLO_TRIG_IDX]  .Value = HELLO_STATE[ HELLO_TRIG_IDX ] ; 
                         __context__.SourceCodeLine = 499;
-                        HELLO_TRIG_IDX = (ushort) ( 0 ) ; 
+                        HELLO_TRIG_IDX = 0 ; 
                         } 
                     
                     __context__.SourceCodeLine = 501;
@@ -401,7 +401,7 @@ namespace UserModule_BRILERA_N_S_
         { 
         
         __context__.SourceCodeLine = 561;
-        HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", (ushort)20, "red", "Error : Inquiry failed. Please check your network settings or OIP device configuration.")  ) ; 
+        HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT (  __context__ , "center", 20, "red", "Error : Inquiry failed. Please check your network settings or OIP device configuration.")  ) ; 
         __context__.SourceCodeLine = 562;
         DEBUGPRINT (  __context__ , "Abort Http ... ", "") ; 
         __context__.SourceCodeLine = 563;
@@ -424,9 +424,9 @@ namespace UserModule_BRILERA_N_S_
             if ( Functions.TestForTrue  ( ( CLEAR_ALL_USERNAME_PWD_TRIG  .Value)  ) ) 
                 { 
                 __context__.SourceCodeLine = 595;
-                ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-                ushort __FN_FOREND_VAL__1 = (ushort)6; 
-                int __FN_FORSTEP_VAL__1 = (int)1; 
+                ushort __FN_FORSTART_VAL__1 = 1 ;
+                ushort __FN_FOREND_VAL__1 = 6; 
+                int __FN_FORSTEP_VAL__1 = 1; 
                 for ( INDEX  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (INDEX  >= __FN_FORSTART_VAL__1) && (INDEX  <= __FN_FOREND_VAL__1) ) : ( (INDEX  <= __FN_FORSTART_VAL__1) && (INDEX  >= __FN_FOREND_VAL__1) ) ; INDEX  += (ushort)__FN_FORSTEP_VAL__1) 
                     {
                     __context__.SourceCodeLine = 597;
@@ -483,7 +483,7 @@ object IP_ADDR__DOLLAR___OnChange_1 ( Object __EventInfo__ )
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt (IDX >= 48) )  && Functions.TestForTrue( Functions.BoolToInt (IDX <= 57) )  || Functions.TestForTrue( Functions.BoolToInt (IDX == 46) )  )  )  ) ) 
                 { 
                 __context__.SourceCodeLine = 618;
-                TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  (int) ( IDX ) )  ) ; 
+                TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  IDX )  ) ; 
                 } 
             
             __context__.SourceCodeLine = 613;
@@ -527,9 +527,9 @@ object USERNAME__DOLLAR___OnChange_2 ( Object __EventInfo__ )
         if ( Functions.TestForTrue  ( ( SAMEUSERNAMEPWD_TOGGLE  .Value)  ) ) 
             { 
             __context__.SourceCodeLine = 640;
-            ushort __FN_FORSTART_VAL__1 = (ushort) ( 2 ) ;
-            ushort __FN_FOREND_VAL__1 = (ushort)6; 
-            int __FN_FORSTEP_VAL__1 = (int)1; 
+            ushort __FN_FORSTART_VAL__1 = 2 ;
+            ushort __FN_FOREND_VAL__1 = 6; 
+            int __FN_FORSTEP_VAL__1 = 1; 
             for ( INDEX  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (INDEX  >= __FN_FORSTART_VAL__1) && (INDEX  <= __FN_FOREND_VAL__1) ) : ( (INDEX  <= __FN_FORSTART_VAL__1) && (INDEX  >= __FN_FOREND_VAL__1) ) ; INDEX  += (ushort)__FN_FORSTEP_VAL__1) 
                 {
                 __context__.SourceCodeLine = 642;
@@ -567,14 +567,14 @@ object SAMEUSERNAMEPWD_TRIG_OnPush_3 ( Object __EventInfo__ )
             // slot 1 is copied to the others at once; turning it off leaves the copies in place.
             SAMEUSERNAMEPWD_STATE = (ushort) ( Functions.Not( SAMEUSERNAMEPWD_STATE ) ) ; 
             __context__.SourceCodeLine = 653;
-            SAMEUSERNAMEPWD_TOGGLE  .Value = (ushort) ( SAMEUSERNAMEPWD_STATE ) ; 
+            SAMEUSERNAMEPWD_TOGGLE  .Value = SAMEUSERNAMEPWD_STATE ; 
             __context__.SourceCodeLine = 654;
             if ( Functions.TestForTrue  ( ( SAMEUSERNAMEPWD_TOGGLE  .Value)  ) ) 
                 { 
                 __context__.SourceCodeLine = 656;
-                ushort __FN_FORSTART_VAL__1 = (ushort) ( 2 ) ;
-                ushort __FN_FOREND_VAL__1 = (ushort)6; 
-                int __FN_FORSTEP_VAL__1 = (int)1; 
+                ushort __FN_FORSTART_VAL__1 = 2 ;
+                ushort __FN_FOREND_VAL__1 = 6; 
+                int __FN_FORSTEP_VAL__1 = 1; 
                 for ( INDEX  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (INDEX  >= __FN_FORSTART_VAL__1) && (INDEX  <= __FN_FOREND_VAL__1) ) : ( (INDEX  <= __FN_FORSTART_VAL__1) && (INDEX  >= __FN_FOREND_VAL__1) ) ; INDEX  += (ushort)__FN_FORSTEP_VAL__1) 
                     {
                     __context__.SourceCodeLine = 658;

@@ -38,11 +38,11 @@ namespace UserModule_BRILERA_N_S_
                 __context__.SourceCodeLine = 1833;
                 D_HDMIAUDIOOUTFROM__DOLLAR__  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 1834;
-                D_AUDIOINVOL_OUT  .Value = (ushort) ( 0 ) ; 
+                D_AUDIOINVOL_OUT  .Value = 0 ; 
                 __context__.SourceCodeLine = 1835;
-                D_AUDIOOUTVOL_OUT  .Value = (ushort) ( 0 ) ; 
+                D_AUDIOOUTVOL_OUT  .Value = 0 ; 
                 __context__.SourceCodeLine = 1836;
-                D_HDMIAUDIOVOL_OUT  .Value = (ushort) ( 0 ) ; 
+                D_HDMIAUDIOVOL_OUT  .Value = 0 ; 
                 } 
             
             else 
@@ -61,11 +61,11 @@ namespace UserModule_BRILERA_N_S_
                     __context__.SourceCodeLine = 1844;
                     E_AUDIOOUTENABLE__DOLLAR__  .UpdateValue ( ""  ) ; 
                     __context__.SourceCodeLine = 1845;
-                    E_AUDIOINVOL_OUT  .Value = (ushort) ( 0 ) ; 
+                    E_AUDIOINVOL_OUT  .Value = 0 ; 
                     __context__.SourceCodeLine = 1846;
-                    E_AUDIOOUTVOL_OUT  .Value = (ushort) ( 0 ) ; 
+                    E_AUDIOOUTVOL_OUT  .Value = 0 ; 
                     __context__.SourceCodeLine = 1847;
-                    E_STREAMVOL_OUT  .Value = (ushort) ( 0 ) ; 
+                    E_STREAMVOL_OUT  .Value = 0 ; 
                     } 
                 
                 else 
@@ -115,9 +115,9 @@ namespace UserModule_BRILERA_N_S_
                                     __context__.SourceCodeLine = 1868;
                                     CODE_VERSION__DOLLAR__  .UpdateValue ( "1.0.4"  ) ; 
                                     __context__.SourceCodeLine = 1870;
-                                    ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
-                                    ushort __FN_FOREND_VAL__1 = (ushort)6; 
-                                    int __FN_FORSTEP_VAL__1 = (int)1; 
+                                    ushort __FN_FORSTART_VAL__1 = 1 ;
+                                    ushort __FN_FOREND_VAL__1 = 6; 
+                                    int __FN_FORSTEP_VAL__1 = 1; 
                                     // Slots 1 to 6 are restored from non-volatile memory. The loop
                                     // writes both the editable address and the last-used address,
                                     // so after a restart both show the saved value. INDEX is a
@@ -135,28 +135,28 @@ namespace UserModule_BRILERA_N_S_
                                     // The status line starts as "Ready". It is centred, size 20
                                     // and green, so it reads as idle until a login or command
                                     // reply overwrites it.
-                                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT ( __context__ , "center", (ushort)(   20  ), "green", "Ready" )  ) ; 
+                                    HTTP_STATUS__DOLLAR__  .UpdateValue ( FORMATINDIRECTTEXT ( __context__ , "center", 20, "green", "Ready" )  ) ; 
                                     __context__.SourceCodeLine = 1879;
                                     // Both outputs are pulsed high, held for DELAY500MS(1) and
                                     // then dropped. This presses the default menu and device
                                     // buttons on the panel. Leaving them high would keep them
                                     // latched.
-                                    DEFAULT_MENU_DEVICES_OP  .Value = (ushort) ( 1 ) ; 
+                                    DEFAULT_MENU_DEVICES_OP  .Value = 1 ; 
                                     __context__.SourceCodeLine = 1880;
-                                    DEFAULT_DEVICES_E1_OP  .Value = (ushort) ( 1 ) ; 
+                                    DEFAULT_DEVICES_E1_OP  .Value = 1 ; 
                                     __context__.SourceCodeLine = 1881;
-                                    DELAY500MS (  __context__ , (ushort)( 1 )) ; 
+                                    DELAY500MS (  __context__ , 1 ) ; 
                                     __context__.SourceCodeLine = 1882;
-                                    DEFAULT_MENU_DEVICES_OP  .Value = (ushort) ( 0 ) ; 
+                                    DEFAULT_MENU_DEVICES_OP  .Value = 0 ; 
                                     __context__.SourceCodeLine = 1883;
-                                    DEFAULT_DEVICES_E1_OP  .Value = (ushort) ( 0 ) ; 
+                                    DEFAULT_DEVICES_E1_OP  .Value = 0 ; 
                                     __context__.SourceCodeLine = 1885;
                                     // Device 1 becomes the working device to match the pulsed
                                     // default button. A HELLO_TRIG_IDX of 0 means no device has
                                     // its identify indicator active.
-                                    CURRENT_DEVICE_INDEX = (ushort) ( 1 ) ; 
+                                    CURRENT_DEVICE_INDEX = 1 ; 
                                     __context__.SourceCodeLine = 1886;
-                                    HELLO_TRIG_IDX = (ushort) ( 0 ) ; 
+                                    HELLO_TRIG_IDX = 0 ; 
                                     __context__.SourceCodeLine = 1887;
                                     SRCLAYOUTMODE  .UpdateValue ( ""  ) ; 
                                     __context__.SourceCodeLine = 1888;
@@ -171,9 +171,9 @@ namespace UserModule_BRILERA_N_S_
                                     // Both PiP and PbP button groups start hidden, with their
                                     // source strings cleared. Another output has to make them
                                     // visible again once a layout mode is known.
-                                    PIP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                                    PIP_BUTTONS_VISIBLE  .Value = 0 ; 
                                     __context__.SourceCodeLine = 1893;
-                                    PBP_BUTTONS_VISIBLE  .Value = (ushort) ( 0 ) ; 
+                                    PBP_BUTTONS_VISIBLE  .Value = 0 ; 
                                     } 
                                 
                                 }
@@ -201,7 +201,7 @@ namespace UserModule_BRILERA_N_S_
             if (Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt( (CURRENT_DEVICE_INDEX >= 1) ) ) && Functions.TestForTrue( Functions.BoolToInt( (CURRENT_DEVICE_INDEX <= 3) ) ) ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 1901;
-                ALL_E_BUTTONS_ENABLE  .Value = (ushort) ( 1 ) ; 
+                ALL_E_BUTTONS_ENABLE  .Value = 1 ; 
                 __context__.SourceCodeLine = 1902;
                 // Enable comes before the query, so reply feedback lands on live buttons.
                 GETINITIALIZEGUI (  __context__ , CURRENT_PAGE__DOLLAR__) ; 
@@ -210,7 +210,7 @@ namespace UserModule_BRILERA_N_S_
             else 
                 { 
                 __context__.SourceCodeLine = 1906;
-                ALL_E_BUTTONS_ENABLE  .Value = (ushort) ( 0 ) ; 
+                ALL_E_BUTTONS_ENABLE  .Value = 0 ; 
                 __context__.SourceCodeLine = 1907;
                 INITIALIZEGUI (  __context__ , CURRENT_PAGE__DOLLAR__) ; 
                 } 
@@ -229,7 +229,7 @@ namespace UserModule_BRILERA_N_S_
             if (Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt( (CURRENT_DEVICE_INDEX >= 4) ) ) && Functions.TestForTrue( Functions.BoolToInt( (CURRENT_DEVICE_INDEX <= 6) ) ) ) ))  ) 
                 { 
                 __context__.SourceCodeLine = 1915;
-                ALL_D_BUTTONS_ENABLE  .Value = (ushort) ( 1 ) ; 
+                ALL_D_BUTTONS_ENABLE  .Value = 1 ; 
                 __context__.SourceCodeLine = 1916;
                 GETINITIALIZEGUI (  __context__ , CURRENT_PAGE__DOLLAR__) ; 
                 } 
@@ -237,7 +237,7 @@ namespace UserModule_BRILERA_N_S_
             else 
                 { 
                 __context__.SourceCodeLine = 1920;
-                ALL_D_BUTTONS_ENABLE  .Value = (ushort) ( 0 ) ; 
+                ALL_D_BUTTONS_ENABLE  .Value = 0 ; 
                 __context__.SourceCodeLine = 1921;
                 INITIALIZEGUI (  __context__ , CURRENT_PAGE__DOLLAR__) ; 
                 } 
@@ -381,7 +381,7 @@ namespace UserModule_BRILERA_N_S_
                         __context__.SourceCodeLine = 1977;
                         DEBUGPRINT (  __context__ , "Current Page = ", CURRENT_PAGE__DOLLAR__) ; 
                         __context__.SourceCodeLine = 1978;
-                        DEBUGPRINT (  __context__ , "Current_Device_index = ", Functions.ItoA( (int)( CURRENT_DEVICE_INDEX ) ) ) ; 
+                        DEBUGPRINT (  __context__ , "Current_Device_index = ", Functions.ItoA( CURRENT_DEVICE_INDEX ) ) ; 
                         } 
                     
                     
@@ -420,13 +420,13 @@ namespace UserModule_BRILERA_N_S_
                 if (Functions.TestForTrue  ( ( HELLO_TRIG[ INDEX ] .Value)  ) ) 
                     { 
                     __context__.SourceCodeLine = 2004;
-                    HELLO_TRIG_IDX = (ushort) ( INDEX ) ; 
+                    HELLO_TRIG_IDX = INDEX ; 
                     __context__.SourceCodeLine = 2005;
                     // The local state flips first and the feedback is driven from it.
                     // HELLO_TRIG_IDX records the last slot touched.
                     HELLO_STATE [ INDEX]  = (ushort) ( Functions.Not( HELLO_STATE[ INDEX ] ) ) ; 
                     __context__.SourceCodeLine = 2006;
-                    HELLO_TOGGLE[ INDEX ] .Value = (ushort) ( (ushort)HELLO_STATE[ INDEX ] ) ; 
+                    HELLO_TOGGLE[ INDEX ] .Value = HELLO_STATE[ INDEX ] ; 
                     __context__.SourceCodeLine = 2007;
                     if (Functions.TestForTrue  ( ( HELLO_TOGGLE[ INDEX ] .Value)  ) ) 
                         { 
@@ -442,7 +442,7 @@ namespace UserModule_BRILERA_N_S_
                             __context__.SourceCodeLine = 2012;
                             HELLO_STATE [ INDEX]  = (ushort) ( Functions.Not( HELLO_STATE[ INDEX ] ) ) ; 
                             __context__.SourceCodeLine = 2013;
-                            HELLO_TOGGLE[ INDEX ] .Value = (ushort) ( (ushort)HELLO_STATE[ INDEX ] ) ; 
+                            HELLO_TOGGLE[ INDEX ] .Value = HELLO_STATE[ INDEX ] ; 
                             } 
                         
                         } 
@@ -480,7 +480,7 @@ private object DEVICES_TRIG_OnPush_98 ( Object __EventInfo__ )
             __context__.SourceCodeLine = 2034;
             CURRENT_DEVICE_INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
             __context__.SourceCodeLine = 2035;
-            DEBUGPRINT (  __context__ , "Current_Device_index = ", Functions.ItoA( (int)( CURRENT_DEVICE_INDEX ) ) ) ; 
+            DEBUGPRINT (  __context__ , "Current_Device_index = ", Functions.ItoA( CURRENT_DEVICE_INDEX ) ) ; 
             __context__.SourceCodeLine = 2036;
             DEBUGPRINT (  __context__ , "Current_Page$ = ", CURRENT_PAGE__DOLLAR__) ; 
             __context__.SourceCodeLine = 2038;
@@ -559,7 +559,7 @@ public SimplSharpString CALCULATEMD5HASHCALLBACK ( SimplSharpString INPUTSTRING 
         SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
         
         __context__.SourceCodeLine = 2072;
-        MD5VAL = (CrestronString)UserModuleClass_MD5_CALCULATOR_V1_0.HEX_MD5( __context__ , this , INPUTSTRING . ToString ( ) ) . ToString(); 
+        MD5VAL  .UpdateValue ( UserModuleClass_MD5_CALCULATOR_V1_0.HEX_MD5( __context__ , this , INPUTSTRING . ToString ( ) ) ) ; 
         __context__.SourceCodeLine = 2075;
         return new SimplSharpString( MD5VAL .ToString() ) ; 
         }
