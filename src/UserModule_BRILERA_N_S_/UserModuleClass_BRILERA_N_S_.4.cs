@@ -559,7 +559,7 @@ namespace UserModule_BRILERA_N_S_
             SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
             try
             {
-                ushort VA = 0;
+                ushort CHARCODE = 0;
                 
                 CrestronString TEMPSTRING;
                 // Holds at most 3 characters, so a 4-digit entry is cut to 3 digits before the
@@ -575,12 +575,12 @@ namespace UserModule_BRILERA_N_S_
                     // bytes 48 to 57, which are the ASCII digits '0' to '9'. Every other character
                     // is dropped, so "1a2" becomes "12". The loop consumes the input, and the
                     // input is refilled with the cleaned value further down.
-                    VA = (ushort) ( Functions.GetC( D_MANUALSOURCE_IP__DOLLAR__ ) ) ; 
+                    CHARCODE = (ushort) ( Functions.GetC( D_MANUALSOURCE_IP__DOLLAR__ ) ) ; 
                     __context__.SourceCodeLine = 1414;
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt( VA >= 48 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( VA <= 57 ) ) ))  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt( CHARCODE >= 48 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( CHARCODE <= 57 ) ) ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 1416;
-                        TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  VA )  ) ; 
+                        TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  CHARCODE )  ) ; 
                         } 
                     
                     } 

@@ -45,7 +45,7 @@ namespace UserModule_BRILERA_N_S_
 			SRCPIPPOSI  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 2, this );
 			SRCPIPSIZE  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 2, this );
 			CURRENT_PAGE__DOLLAR__  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 20, this );
-			SOCKET  = new CGI.CGI_httpClient( );
+			HTTP_CLIENT  = new CGI.CGI_httpClient( );
 			// Seven slots, while only six IP$ inputs and six LAST_IP$ outputs are registered. The
 			// device arrays in this module are indexed from 1, so seven slots allow indexes 1 to
 			// 6.

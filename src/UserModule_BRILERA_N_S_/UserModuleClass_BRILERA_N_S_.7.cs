@@ -248,7 +248,7 @@ namespace UserModule_BRILERA_N_S_
             __context__.SourceCodeLine = 513;
             // Blocks until the unit answers or the client is aborted. The reply value for KEY is
             // stored in the shared KEYWORDVAL, which the timeout callback can also overwrite.
-            KEYWORDVAL  .UpdateValue ( SOCKET . SingleSendAndReceive (  WORK_USERNAME__DOLLAR__.ToString() ,  WORK_PWD__DOLLAR__.ToString() ,  URL.ToString() ,  PARAMETERSTRING.ToString() ,  KEY.ToString() )  ) ; 
+            KEYWORDVAL  .UpdateValue ( HTTP_CLIENT . SingleSendAndReceive (  WORK_USERNAME__DOLLAR__.ToString() ,  WORK_PWD__DOLLAR__.ToString() ,  URL.ToString() ,  PARAMETERSTRING.ToString() ,  KEY.ToString() )  ) ; 
             
                 
                 __context__.SourceCodeLine = 519;
@@ -271,7 +271,7 @@ namespace UserModule_BRILERA_N_S_
                     __context__.SourceCodeLine = 524;
                     DEBUGPRINT (  __context__ , "Abort Http ... ", "") ; 
                     __context__.SourceCodeLine = 525;
-                    SOCKET . AbortHttpClient ( ) ; 
+                    HTTP_CLIENT . AbortHttpClient ( ) ; 
                     __context__.SourceCodeLine = 526;
                     // Callers receive the literal "Error", which ISCMDREPLYERROR also treats as a
                     // failure.
@@ -332,7 +332,7 @@ namespace UserModule_BRILERA_N_S_
                     __context__.SourceCodeLine = 501;
                     DEBUGPRINT (  __context__ , "Abort Http ... ", "") ; 
                     __context__.SourceCodeLine = 502;
-                    SOCKET . AbortHttpClient ( ) ; 
+                    HTTP_CLIENT . AbortHttpClient ( ) ; 
                     
                     
                 
@@ -405,7 +405,7 @@ namespace UserModule_BRILERA_N_S_
         __context__.SourceCodeLine = 562;
         DEBUGPRINT (  __context__ , "Abort Http ... ", "") ; 
         __context__.SourceCodeLine = 563;
-        SOCKET . AbortHttpClient ( ) ; 
+        HTTP_CLIENT . AbortHttpClient ( ) ; 
         
         }
         
@@ -461,7 +461,7 @@ object IP_ADDR__DOLLAR___OnChange_1 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        ushort IDX = 0;
+        ushort CHARCODE = 0;
         
         CrestronString TEMPSTRING;
         // The cleaned text is capped at 20 characters, so longer input is cut short.
@@ -477,13 +477,13 @@ object IP_ADDR__DOLLAR___OnChange_1 ( Object __EventInfo__ )
         do 
             { 
             __context__.SourceCodeLine = 615;
-            IDX = (ushort) ( Functions.GetC( IP_ADDR__DOLLAR__[ INDEX ] ) ) ; 
+            CHARCODE = (ushort) ( Functions.GetC( IP_ADDR__DOLLAR__[ INDEX ] ) ) ; 
             
             __context__.SourceCodeLine = 616;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt (IDX >= 48) )  && Functions.TestForTrue( Functions.BoolToInt (IDX <= 57) )  || Functions.TestForTrue( Functions.BoolToInt (IDX == 46) )  )  )  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt (CHARCODE >= 48) )  && Functions.TestForTrue( Functions.BoolToInt (CHARCODE <= 57) )  || Functions.TestForTrue( Functions.BoolToInt (CHARCODE == 46) )  )  )  ) ) 
                 { 
                 __context__.SourceCodeLine = 618;
-                TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  IDX )  ) ; 
+                TEMPSTRING  .UpdateValue ( TEMPSTRING + Functions.Chr (  CHARCODE )  ) ; 
                 } 
             
             __context__.SourceCodeLine = 613;

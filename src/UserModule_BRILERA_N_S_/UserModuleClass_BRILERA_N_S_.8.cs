@@ -580,7 +580,7 @@ public override object FunctionMain (  object __obj__ )
         // a hash before this module's objects exist.
         WaitForInitializationComplete ( ) ; 
         __context__.SourceCodeLine = 2098;
-        SOCKET . calculateMD5Hash = CALCULATEMD5HASHCALLBACK; 
+        HTTP_CLIENT . calculateMD5Hash = CALCULATEMD5HASHCALLBACK; 
         
         
         }

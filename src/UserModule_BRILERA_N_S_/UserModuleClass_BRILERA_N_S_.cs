@@ -381,7 +381,7 @@ namespace UserModule_BRILERA_N_S_
         private Crestron.Logos.SplusObjects.CrestronString SRCPBP2TYPE;
         private Crestron.Logos.SplusObjects.CrestronString SRCPIPPOSI;
         private Crestron.Logos.SplusObjects.CrestronString SRCPIPSIZE;
-        CGI.CGI_httpClient SOCKET;
+        CGI.CGI_httpClient HTTP_CLIENT;
         Crestron.Logos.SplusObjects.CrestronString TEMP__DOLLAR__;
         Crestron.Logos.SplusObjects.CrestronString CMD;
         Crestron.Logos.SplusObjects.CrestronString KEYWORDVAL;
